@@ -1,0 +1,118 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Text;
+
+namespace a
+{
+    public sealed class AssistantConverter
+    {
+        private string iniPath;
+
+        [DllImport("kernel32", SetLastError = true)]
+        private static extern int WritePrivateProfileString(string section, string key, string value, string filePath);
+
+        [DllImport("kernel32", SetLastError = true)]
+        private static extern int WritePrivateProfileStruct(string section, string key, string data, int size, string filePath);
+
+        [DllImport("kernel32", SetLastError = true)]
+        private static extern int GetPrivateProfileString(string section, string key, string defaultValue, byte[] buffer, int size, string filePath);
+
+        [DllImport("kernel32", SetLastError = true)]
+        private static extern int GetPrivateProfileStruct(string section, string key, byte[] buffer, int size, string filePath);
+
+        private int bufferSize = PaneTable.ClearMemory(488);
+
+        public AssistantConverter(string path)
+        {
+            iniPath = path;
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public string ClearMemory()
+        {
+            return iniPath;
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public void ClearMemory(string value)
+        {
+            iniPath = value;
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public int ReduceServer()
+        {
+            return bufferSize;
+        }
+
+        [System.Runtime.CompilerServices.SpecialName]
+        public void ClearMemory(int value)
+        {
+            if (value > PaneTable.ClearMemory(452))
+            {
+                bufferSize = PaneTable.ClearMemory(456);
+                return;
+            }
+
+            if (value < PaneTable.ClearMemory(460))
+            {
+                bufferSize = PaneTable.ClearMemory(464);
+                return;
+            }
+
+            bufferSize = value;
+        }
+
+        public string ReduceServer(string section, string key, string defaultValue)
+        {
+            return ReadValue(section, key, defaultValue);
+        }
+
+        public string ReduceServer(string section, string key)
+        {
+            return ReadValue(section, key, "");
+        }
+
+        public void dp(string section, string key, string value)
+        {
+            WritePrivateProfileString(section, key, value, iniPath);
+        }
+
+        public void ClearMemory(string section, string key)
+        {
+            int result = WritePrivateProfileString(section, key, null, iniPath);
+        }
+
+        public void ClearMemory(string section, ref Array keys)
+        {
+            ref Array target = ref keys;
+            string text = ReadValue(section, null, null);
+            char[] separators = new char[PaneTable.ClearMemory(468)];
+            target = text.Split(separators);
+        }
+
+        public void ClearMemory(ref Array sections)
+        {
+            ref Array target = ref sections;
+            string text = ReadValue(null, null, null);
+            char[] separators = new char[PaneTable.ClearMemory(472)];
+            target = text.Split(separators);
+        }
+
+        public void BuildIcon(string section)
+        {
+            int result = WritePrivateProfileString(section, null, null, iniPath);
+        }
+
+        private string ReadValue(string section, string key, string defaultValue)
+        {
+            string value = defaultValue;
+            byte[] buffer = new byte[bufferSize];
+            int length = GetPrivateProfileString(section, key, defaultValue, buffer, bufferSize, iniPath);
+            string text = Encoding.GetEncoding(PaneTable.ClearMemory(476)).GetString(buffer, PaneTable.ClearMemory(480), length);
+            char[] trimChars = new char[PaneTable.ClearMemory(484)];
+            value = text.TrimEnd(trimChars);
+            return value;
+        }
+    }
+}
