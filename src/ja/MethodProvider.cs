@@ -124,7 +124,7 @@ namespace a
                 if (components != null)
                     Node.ClearMemory(components);
             }
-            PcitureFactory.ClearMemory(this, disposing);
+            base.Dispose(disposing);
         }
 
         private void ReduceServer()

@@ -85,10 +85,7 @@ namespace a
                 }
             }
 
-            PcitureFactory.ClearMemory(
-                this, /* target */
-                disposing
-            );
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

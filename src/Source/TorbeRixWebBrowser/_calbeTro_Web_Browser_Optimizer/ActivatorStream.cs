@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class ActivatorStream
+    {
+        internal static Cursor ClearMemory()
+        {
+            return Cursors.Hand;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class AddinHelper
+    {
+        internal static void ClearMemory(Form form, EventHandler handler)
+        {
+            form.Load += handler;
+        }
+    }
+}

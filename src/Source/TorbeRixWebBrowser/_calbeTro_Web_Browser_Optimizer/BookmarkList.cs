@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class BookmarkList
+    {
+        internal static ListViewItem ClearMemory(ListView.ListViewItemCollection items, ListViewItem item)
+        {
+            return items.Add(item);
+        }
+    }
+}

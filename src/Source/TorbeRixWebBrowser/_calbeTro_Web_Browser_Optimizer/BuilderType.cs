@@ -1,0 +1,12 @@
+using System.Text;
+
+namespace a
+{
+    internal static class BuilderType
+    {
+        internal static string ClearMemory(Encoding encoding, byte[] bytes)
+        {
+            return encoding.GetString(bytes);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Drawing;
+
+namespace a
+{
+    internal static class ClientSerializer
+    {
+        internal static Color ClearMemory()
+        {
+            return Color.Transparent;
+        }
+    }
+}

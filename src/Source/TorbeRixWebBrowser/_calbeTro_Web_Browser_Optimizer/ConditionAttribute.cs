@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class ConditionAttribute
+    {
+        internal static void ClearMemory(Label label, bool autoSize)
+        {
+            label.AutoSize = autoSize;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class ConditionQueue
+    {
+        internal static void ClearMemory(Form form, AutoScaleMode mode)
+        {
+            form.AutoScaleMode = mode;
+        }
+    }
+}

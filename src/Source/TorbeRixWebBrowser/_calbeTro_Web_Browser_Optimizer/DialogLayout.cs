@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class DialogLayout
+    {
+        internal static void ClearMemory(PictureBox box, Image image)
+        {
+            box.BackgroundImage = image;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class DockingPaneSet
+    {
+        internal static void ClearMemory(PictureBox box, Image image)
+        {
+            box.Image = image;
+        }
+    }
+}

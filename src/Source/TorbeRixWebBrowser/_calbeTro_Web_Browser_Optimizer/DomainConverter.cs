@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class DomainConverter
+    {
+        internal static void ClearMemory(Control control, Size size)
+        {
+            control.Size = size;
+        }
+    }
+}

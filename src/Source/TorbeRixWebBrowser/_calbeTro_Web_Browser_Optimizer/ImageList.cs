@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class ImageList
+    {
+        internal static void ClearMemory(Form form, FormStartPosition position)
+        {
+            form.StartPosition = position;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Drawing;
+
+namespace a
+{
+    internal static class ImageLoader
+    {
+        internal static Font ClearMemory(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte gdiCharSet)
+        {
+            return new Font(familyName, emSize, style, unit, gdiCharSet);
+        }
+    }
+}

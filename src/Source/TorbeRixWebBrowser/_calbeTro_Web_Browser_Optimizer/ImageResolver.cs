@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class ImageResolver
+    {
+        internal static void ClearMemory(Label label, EventHandler handler)
+        {
+            label.Click += handler;
+        }
+    }
+}

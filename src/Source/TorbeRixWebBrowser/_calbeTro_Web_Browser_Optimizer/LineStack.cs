@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class LineStack
+    {
+        internal static string ClearMemory()
+        {
+            return Application.ProductName;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class LineToken
+    {
+        internal static ListViewItem ClearMemory(string text)
+        {
+            return new ListViewItem(text);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class MenuItemConverter
+    {
+        internal static void ClearMemory(Form form, Icon icon)
+        {
+            form.Icon = icon;
+        }
+    }
+}

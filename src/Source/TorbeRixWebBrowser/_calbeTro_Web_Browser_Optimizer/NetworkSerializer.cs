@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class NetworkSerializer
+    {
+        internal static void ClearMemory(Control control, Point location)
+        {
+            control.Location = location;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Diagnostics;
+
+namespace a
+{
+    internal static class OptionsCollection
+    {
+        internal static IntPtr ClearMemory(Process process)
+        {
+            return process.Handle;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class PageInfo
+    {
+        internal static void ClearMemory(Control control, int tabIndex)
+        {
+            control.TabIndex = tabIndex;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class PartitionInvoker
+    {
+        internal static string ClearMemory(ref int number)
+        {
+            return number.ToString();
+        }
+    }
+}

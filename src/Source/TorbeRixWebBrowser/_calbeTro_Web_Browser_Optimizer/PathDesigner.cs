@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class PathDesigner
+    {
+        internal static string ClearMemory(string first, string second, string third, string fourth)
+        {
+            return string.Concat(first, second, third, fourth);
+        }
+    }
+}

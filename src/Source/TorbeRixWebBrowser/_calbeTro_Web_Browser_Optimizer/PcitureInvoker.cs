@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class PcitureInvoker
+    {
+        internal static void ReduceServer(Panel panel)
+        {
+            panel.SuspendLayout();
+        }
+
+        internal static void ClearMemory(Form form)
+        {
+            form.SuspendLayout();
+        }
+    }
+}

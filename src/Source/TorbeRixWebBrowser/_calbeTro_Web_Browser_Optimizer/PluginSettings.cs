@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class PluginSettings
+    {
+        internal static bool ClearMemory(string first, string second)
+        {
+            return string.Equals(first, second);
+        }
+    }
+}

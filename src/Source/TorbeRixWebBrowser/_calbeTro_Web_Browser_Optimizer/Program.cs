@@ -1,0 +1,9 @@
+namespace a
+{
+    internal static class Program
+    {
+        private static void Main()
+        {
+        }
+    }
+}

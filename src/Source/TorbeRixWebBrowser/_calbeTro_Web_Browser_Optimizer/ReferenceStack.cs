@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class ReferenceStack
+    {
+        internal static void ClearMemory(Control control, ImageLayout layout)
+        {
+            control.BackgroundImageLayout = layout;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Reflection;
+
+namespace a
+{
+    internal static class SelectionStack
+    {
+        internal static Icon ClearMemory()
+        {
+            return new Icon(Assembly.GetExecutingAssembly().GetManifestResourceStream("Icon.ico"));
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class SymbolInvoker
+    {
+        internal static void ClearMemory(Panel panel, Image image)
+        {
+            panel.BackgroundImage = image;
+        }
+    }
+}

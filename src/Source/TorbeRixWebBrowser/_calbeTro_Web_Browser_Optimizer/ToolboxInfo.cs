@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class ToolboxInfo
+    {
+        internal static void ClearMemory(Form form, SizeF dimensions)
+        {
+            form.AutoScaleDimensions = dimensions;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class ActivityStack
+    {
+        internal static string ClearMemory(string text, int startIndex, int length)
+        {
+            return text.Substring(startIndex, length);
+        }
+    }
+}

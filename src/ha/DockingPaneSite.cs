@@ -1,0 +1,13 @@
+using System.IO;
+using System.IO.Compression;
+
+namespace a
+{
+    internal static class DockingPaneSite
+    {
+        internal static DeflateStream ClearMemory(Stream stream, CompressionMode mode)
+        {
+            return new DeflateStream(stream, mode);
+        }
+    }
+}

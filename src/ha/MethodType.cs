@@ -1,0 +1,12 @@
+using System.Security.Cryptography;
+
+namespace a
+{
+    internal static class MethodType
+    {
+        internal static void ClearMemory(DESCryptoServiceProvider algorithm, byte[] key)
+        {
+            algorithm.Key = key;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.IO;
+
+namespace a
+{
+    internal static class OutlineAttribute
+    {
+        internal static void ClearMemory(Stream stream, byte[] buffer, int offset, int count)
+        {
+            stream.Write(buffer, offset, count);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Security.Cryptography;
+
+namespace a
+{
+    internal static class PathContext
+    {
+        internal static byte[] ClearMemory(ICryptoTransform transform, byte[] inputBuffer, int inputOffset, int inputCount)
+        {
+            return transform.TransformFinalBlock(inputBuffer, inputOffset, inputCount);
+        }
+    }
+}

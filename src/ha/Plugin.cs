@@ -1,0 +1,12 @@
+using System.IO;
+
+namespace a
+{
+    internal static class Plugin
+    {
+        internal static int ClearMemory(Stream stream, byte[] buffer, int offset, int count)
+        {
+            return stream.Read(buffer, offset, count);
+        }
+    }
+}

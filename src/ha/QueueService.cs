@@ -1,0 +1,10 @@
+namespace a
+{
+    internal static class QueueService
+    {
+        internal static int ClearMemory(string text, string value)
+        {
+            return text.IndexOf(value);
+        }
+    }
+}

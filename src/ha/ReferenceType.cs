@@ -1,0 +1,12 @@
+using System.Globalization;
+
+namespace a
+{
+    internal static class ReferenceType
+    {
+        internal static long ClearMemory(string text, NumberStyles style)
+        {
+            return long.Parse(text, style);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Security.Cryptography;
+
+namespace a
+{
+    internal static class StoreEventArgs
+    {
+        internal static void ClearMemory(DESCryptoServiceProvider algorithm, byte[] iv)
+        {
+            algorithm.IV = iv;
+        }
+    }
+}

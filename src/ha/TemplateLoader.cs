@@ -1,0 +1,12 @@
+using System.Security.Cryptography;
+
+namespace a
+{
+    internal static class TemplateLoader
+    {
+        internal static int ClearMemory(ICryptoTransform transform, byte[] inputBuffer, int inputOffset, int inputCount, byte[] outputBuffer, int outputOffset)
+        {
+            return transform.TransformBlock(inputBuffer, inputOffset, inputCount, outputBuffer, outputOffset);
+        }
+    }
+}

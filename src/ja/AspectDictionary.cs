@@ -1,0 +1,13 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class AspectDictionary
+    {
+        internal static Timer ClearMemory(IContainer container)
+        {
+            return new Timer(container);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class AspectInfo
+    {
+        internal static void ClearMemory(ProgressBar bar, int step)
+        {
+            bar.Increment(step);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class DirectoryHelper
+    {
+        internal static void ClearMemory(Timer timer, bool enabled)
+        {
+            timer.Enabled = enabled;
+        }
+    }
+}

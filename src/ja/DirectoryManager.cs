@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class DirectoryManager
+    {
+        internal static IntPtr ClearMemory(Form form)
+        {
+            return form.Handle;
+        }
+    }
+}

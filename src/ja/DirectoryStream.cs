@@ -1,0 +1,12 @@
+using System;
+
+namespace a
+{
+    internal static class DirectoryStream
+    {
+        internal static int ClearMemory(Version version)
+        {
+            return version.Major;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class PluginOptions
+    {
+        internal static void ClearMemory(Form form, bool controlBox)
+        {
+            form.ControlBox = controlBox;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class ProjectList
+    {
+        internal static Rectangle ClearMemory(Form form)
+        {
+            return form.ClientRectangle;
+        }
+    }
+}

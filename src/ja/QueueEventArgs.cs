@@ -1,0 +1,13 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class QueueEventArgs
+    {
+        internal static Graphics ClearMemory(PaintEventArgs e)
+        {
+            return e.Graphics;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class SelectionScope
+    {
+        internal static void ClearMemory(Form form, PaintEventHandler handler)
+        {
+            form.Paint += handler;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class StubProvider
+    {
+        internal static ProgressBar ClearMemory()
+        {
+            return new ProgressBar();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace a
+{
+    internal static class ToolbarLoader
+    {
+        internal static void ClearMemory(Timer timer, EventHandler handler)
+        {
+            timer.Tick += handler;
+        }
+    }
+}
