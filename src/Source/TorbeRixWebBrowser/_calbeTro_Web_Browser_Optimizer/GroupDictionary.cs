@@ -6,7 +6,7 @@ namespace a
 {
     public static class GroupDictionary
     {
-        private static string iniPath;
+        internal static string iniPath;
         private static string[] presetNames;
 
         [DllImport("kernel32.dll")]
