@@ -51,7 +51,7 @@ namespace a
             DockingPaneCollection.ClearMemory(PaneTable.ClearMemory(536));
             byte[] buffer = new byte[PaneTable.ClearMemory(540)];
             int length = GetPrivateProfileSectionNamesA(buffer, buffer.Length, iniPath);
-            string decoded = BuilderType.ClearMemory(PcitureTable.ClearMemory(), buffer);
+            string decoded = BuilderType.ClearMemory(PictureTable.ClearMemory(), buffer);
             string text = decoded;
             string[] sections;
             string section;

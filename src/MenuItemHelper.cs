@@ -102,12 +102,12 @@ namespace a
             this.headingLabel = WindowLayout.ClearMemory();
             this.captionLabel = WindowLayout.ClearMemory();
 
-            PcitureInvoker.ReduceServer(this.contentPanel);
+            PictureInvoker.ReduceServer(this.contentPanel);
             GroupTable.ClearMemory(this.bannerPicture);
             GroupTable.ClearMemory(this.iconPicture);
             GroupTable.ClearMemory(this.logoPicture);
             GroupTable.ClearMemory(this.badgePicture);
-            PcitureInvoker.ClearMemory(this);
+            PictureInvoker.ClearMemory(this);
 
             // 
             // productLabel

@@ -136,10 +136,10 @@ namespace a
             panel = NetworkStack.ClearMemory();
             firstPictureBox = ActivityStream.ClearMemory();
             secondPictureBox = ActivityStream.ClearMemory();
-            PcitureInvoker.ReduceServer(panel);
+            PictureInvoker.ReduceServer(panel);
             GroupTable.ClearMemory(firstPictureBox);
             GroupTable.ClearMemory(secondPictureBox);
-            PcitureInvoker.ClearMemory(this);
+            PictureInvoker.ClearMemory(this);
 
 
             

@@ -2,7 +2,7 @@ using System.Text;
 
 namespace a
 {
-    internal static class PcitureTable
+    internal static class PictureTable
     {
         internal static Encoding ClearMemory()
         {

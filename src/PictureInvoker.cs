@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace a
 {
-    internal static class PcitureInvoker
+    internal static class PictureInvoker
     {
         internal static void ReduceServer(Panel panel)
         {
