@@ -20,7 +20,7 @@ namespace a
         [DllImport("kernel32", SetLastError = true)]
         private static extern int GetPrivateProfileStruct(string section, string key, byte[] buffer, int size, string filePath);
 
-        private int bufferSize = PaneTable.ClearMemory(488);
+        private int bufferSize = PaneTable.GetInt32(488);
 
         public AssistantConverter(string path)
         {
@@ -48,15 +48,15 @@ namespace a
         [System.Runtime.CompilerServices.SpecialName]
         public void ClearMemory(int value)
         {
-            if (value > PaneTable.ClearMemory(452))
+            if (value > PaneTable.GetInt32(452))
             {
-                bufferSize = PaneTable.ClearMemory(456);
+                bufferSize = PaneTable.GetInt32(456);
                 return;
             }
 
-            if (value < PaneTable.ClearMemory(460))
+            if (value < PaneTable.GetInt32(460))
             {
-                bufferSize = PaneTable.ClearMemory(464);
+                bufferSize = PaneTable.GetInt32(464);
                 return;
             }
 
@@ -87,7 +87,7 @@ namespace a
         {
             ref Array target = ref keys;
             string text = ReadValue(section, null, null);
-            char[] separators = new char[PaneTable.ClearMemory(468)];
+            char[] separators = new char[PaneTable.GetInt32(468)];
             target = text.Split(separators);
         }
 
@@ -95,7 +95,7 @@ namespace a
         {
             ref Array target = ref sections;
             string text = ReadValue(null, null, null);
-            char[] separators = new char[PaneTable.ClearMemory(472)];
+            char[] separators = new char[PaneTable.GetInt32(472)];
             target = text.Split(separators);
         }
 
@@ -109,8 +109,8 @@ namespace a
             string value = defaultValue;
             byte[] buffer = new byte[bufferSize];
             int length = GetPrivateProfileString(section, key, defaultValue, buffer, bufferSize, iniPath);
-            string text = Encoding.GetEncoding(PaneTable.ClearMemory(476)).GetString(buffer, PaneTable.ClearMemory(480), length);
-            char[] trimChars = new char[PaneTable.ClearMemory(484)];
+            string text = Encoding.GetEncoding(PaneTable.GetInt32(476)).GetString(buffer, PaneTable.GetInt32(480), length);
+            char[] trimChars = new char[PaneTable.GetInt32(484)];
             value = text.TrimEnd(trimChars);
             return value;
         }

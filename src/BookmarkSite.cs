@@ -57,19 +57,19 @@ namespace a
 
         private bool IsCompositionEnabled()
         {
-            if (Environment.OSVersion.Version.Major < PaneTable.ClearMemory(388))
+            if (Environment.OSVersion.Version.Major < PaneTable.GetInt32(388))
             {
-                return PaneTable.ClearMemory(392) != 0;
+                return PaneTable.GetInt32(392) != 0;
             }
 
-            int enabled = PaneTable.ClearMemory(396);
+            int enabled = PaneTable.GetInt32(396);
             DwmIsCompositionEnabled(ref enabled);
-            if (enabled > PaneTable.ClearMemory(400))
+            if (enabled > PaneTable.GetInt32(400))
             {
-                return PaneTable.ClearMemory(404) != 0;
+                return PaneTable.GetInt32(404) != 0;
             }
 
-            return PaneTable.ClearMemory(408) != 0;
+            return PaneTable.GetInt32(408) != 0;
         }
 
         public void ClearMemory(Graphics graphics, Rectangle bounds)
@@ -88,23 +88,23 @@ namespace a
             bitmapInfo = default(BITMAPINFO);
             bitmapInfo.bmiHeader.biHeight = -(rect.bottom - rect.top);
             bitmapInfo.bmiHeader.biWidth = rect.right - rect.left;
-            bitmapInfo.bmiHeader.biPlanes = (short)PaneTable.ClearMemory(412);
+            bitmapInfo.bmiHeader.biPlanes = (short)PaneTable.GetInt32(412);
             bitmapInfo.bmiHeader.biSize = Marshal.SizeOf(typeof(BITMAPINFOHEADER));
-            bitmapInfo.bmiHeader.biBitCount = (short)PaneTable.ClearMemory(416);
-            bitmapInfo.bmiHeader.biCompression = PaneTable.ClearMemory(420);
+            bitmapInfo.bmiHeader.biBitCount = (short)PaneTable.GetInt32(416);
+            bitmapInfo.bmiHeader.biCompression = PaneTable.GetInt32(420);
 
             if (SaveDC(memoryDc) != 0)
             {
-                bitmap = CreateDIBSection(memoryDc, ref bitmapInfo, (uint)PaneTable.ClearMemory(424), PaneTable.ClearMemory(428), IntPtr.Zero, (uint)PaneTable.ClearMemory(432));
+                bitmap = CreateDIBSection(memoryDc, ref bitmapInfo, (uint)PaneTable.GetInt32(424), PaneTable.GetInt32(428), IntPtr.Zero, (uint)PaneTable.GetInt32(432));
                 if (!(bitmap.Equals(IntPtr.Zero)))
                 {
                     oldBitmap = SelectObject(memoryDc, bitmap);
-                    bool copied = BitBlt(hdc, rect.left, rect.top, rect.right - rect.left, rect.bottom - rect.top, memoryDc, PaneTable.ClearMemory(436), PaneTable.ClearMemory(440), (uint)PaneTable.ClearMemory(444));
+                    bool copied = BitBlt(hdc, rect.left, rect.top, rect.right - rect.left, rect.bottom - rect.top, memoryDc, PaneTable.GetInt32(436), PaneTable.GetInt32(440), (uint)PaneTable.GetInt32(444));
                 }
 
                 IntPtr previous = SelectObject(memoryDc, oldBitmap);
                 bool deleted = DeleteObject(bitmap);
-                int released = ReleaseDC(memoryDc, PaneTable.ClearMemory(448));
+                int released = ReleaseDC(memoryDc, PaneTable.GetInt32(448));
                 DeleteDC(memoryDc);
             }
 

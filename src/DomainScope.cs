@@ -26,7 +26,7 @@ namespace a
             { 3434, "progressBar" }, { 3459, "MethodProvider" },
         };
 
-        internal static string ClearMemory(int offset)
+        internal static string GetString(int offset)
         {
             return strings[offset];
         }

@@ -14,17 +14,17 @@ namespace a
 
         static GroupDictionary()
         {
-            iniPath = PathDesigner.ClearMemory(GroupHelper.ClearMemory((Environment.SpecialFolder)PaneTable.ClearMemory(560)), DomainScope.ClearMemory(657), LineStack.ClearMemory(), DomainScope.ClearMemory(660));
-            string[] names = new string[PaneTable.ClearMemory(564)];
-            names[PaneTable.ClearMemory(568)] = DomainScope.ClearMemory(699);
-            names[PaneTable.ClearMemory(572)] = DomainScope.ClearMemory(726);
-            names[PaneTable.ClearMemory(576)] = DomainScope.ClearMemory(753);
-            names[PaneTable.ClearMemory(580)] = DomainScope.ClearMemory(780);
-            names[PaneTable.ClearMemory(584)] = DomainScope.ClearMemory(797);
-            names[PaneTable.ClearMemory(588)] = DomainScope.ClearMemory(816);
-            names[PaneTable.ClearMemory(592)] = DomainScope.ClearMemory(833);
-            names[PaneTable.ClearMemory(596)] = DomainScope.ClearMemory(858);
-            names[PaneTable.ClearMemory(600)] = DomainScope.ClearMemory(877);
+            iniPath = PathDesigner.ClearMemory(GroupHelper.ClearMemory((Environment.SpecialFolder)PaneTable.GetInt32(560)), DomainScope.GetString(657), LineStack.ClearMemory(), DomainScope.GetString(660));
+            string[] names = new string[PaneTable.GetInt32(564)];
+            names[PaneTable.GetInt32(568)] = DomainScope.GetString(699);
+            names[PaneTable.GetInt32(572)] = DomainScope.GetString(726);
+            names[PaneTable.GetInt32(576)] = DomainScope.GetString(753);
+            names[PaneTable.GetInt32(580)] = DomainScope.GetString(780);
+            names[PaneTable.GetInt32(584)] = DomainScope.GetString(797);
+            names[PaneTable.GetInt32(588)] = DomainScope.GetString(816);
+            names[PaneTable.GetInt32(592)] = DomainScope.GetString(833);
+            names[PaneTable.GetInt32(596)] = DomainScope.GetString(858);
+            names[PaneTable.GetInt32(600)] = DomainScope.GetString(877);
             presetNames = names;
         }
 
@@ -35,10 +35,10 @@ namespace a
             int number;
             ListViewItem item;
             string[] names = presetNames;
-            for (int index = PaneTable.ClearMemory(524); index < names.Length; index += PaneTable.ClearMemory(532))
+            for (int index = PaneTable.GetInt32(524); index < names.Length; index += PaneTable.GetInt32(532))
             {
                 name = names[index];
-                number = DialogHelper.ClearMemory(ToolboxManager.ClearMemory(listView)) + PaneTable.ClearMemory(528);
+                number = DialogHelper.ClearMemory(ToolboxManager.ClearMemory(listView)) + PaneTable.GetInt32(528);
                 item = LineToken.ClearMemory(PartitionInvoker.ClearMemory(ref number));
                 ListViewItem.ListViewSubItem subItem = FunctionLoader.ClearMemory(ConnectionEventArgs.ClearMemory(item), name);
                 ListViewItem added = BookmarkList.ClearMemory(ToolboxManager.ClearMemory(listView), item);
@@ -48,8 +48,8 @@ namespace a
         public static void ReduceServer(ListView listView)
         {
             AddPresetItems(listView);
-            DockingPaneCollection.ClearMemory(PaneTable.ClearMemory(536));
-            byte[] buffer = new byte[PaneTable.ClearMemory(540)];
+            DockingPaneCollection.ClearMemory(PaneTable.GetInt32(536));
+            byte[] buffer = new byte[PaneTable.GetInt32(540)];
             int length = GetPrivateProfileSectionNamesA(buffer, buffer.Length, iniPath);
             string decoded = BuilderType.ClearMemory(PictureTable.ClearMemory(), buffer);
             string text = decoded;
@@ -57,15 +57,15 @@ namespace a
             string section;
             int number;
             ListViewItem item;
-            char[] separators = new char[PaneTable.ClearMemory(544)];
+            char[] separators = new char[PaneTable.GetInt32(544)];
             sections = text.Split(separators);
             string[] list = sections;
-            for (int index = PaneTable.ClearMemory(548); index < list.Length; index += PaneTable.ClearMemory(556))
+            for (int index = PaneTable.GetInt32(548); index < list.Length; index += PaneTable.GetInt32(556))
             {
                 section = list[index];
                 if (IconContext.ClearMemory(section, string.Empty))
                 {
-                    number = DialogHelper.ClearMemory(ToolboxManager.ClearMemory(listView)) + PaneTable.ClearMemory(552);
+                    number = DialogHelper.ClearMemory(ToolboxManager.ClearMemory(listView)) + PaneTable.GetInt32(552);
                     item = LineToken.ClearMemory(PartitionInvoker.ClearMemory(ref number));
                     ListViewItem.ListViewSubItem subItem = FunctionLoader.ClearMemory(ConnectionEventArgs.ClearMemory(item), section);
                     ListViewItem added = BookmarkList.ClearMemory(ToolboxManager.ClearMemory(listView), item);

@@ -13,22 +13,22 @@ namespace a
 
         public static void ClearMemory(string[] names, int minimumSize, int maximumSize)
         {
-            Process[] processes = Process.GetProcessesByName(names[PaneTable.ClearMemory(492)]);
+            Process[] processes = Process.GetProcessesByName(names[PaneTable.GetInt32(492)]);
             Process process;
             string firstValue, secondValue;
             Process[] list = processes;
-            for (int index = PaneTable.ClearMemory(496); index < list.Length; index += PaneTable.ClearMemory(512))
+            for (int index = PaneTable.GetInt32(496); index < list.Length; index += PaneTable.GetInt32(512))
             {
                 process = list[index];
                 firstValue = MenuItemAttribute.ClearMemory(TreeNodeEventArgs.ClearMemory(DialogDesigner.ClearMemory(process)));
                 secondValue = WindowEventArgs.ClearMemory(TreeNodeEventArgs.ClearMemory(DialogDesigner.ClearMemory(process)));
-                if (processes.Length > PaneTable.ClearMemory(500))
+                if (processes.Length > PaneTable.GetInt32(500))
                 {
-                    if (PluginSettings.ClearMemory(names[PaneTable.ClearMemory(504)], firstValue))
+                    if (PluginSettings.ClearMemory(names[PaneTable.GetInt32(504)], firstValue))
                     {
                         bool trimmed = SetProcessWorkingSetSize(OptionsCollection.ClearMemory(process), minimumSize, maximumSize);
                     }
-                    else if (PluginSettings.ClearMemory(names[PaneTable.ClearMemory(508)], secondValue))
+                    else if (PluginSettings.ClearMemory(names[PaneTable.GetInt32(508)], secondValue))
                     {
                         bool trimmed = SetProcessWorkingSetSize(OptionsCollection.ClearMemory(process), minimumSize, maximumSize);
                     }
@@ -40,7 +40,7 @@ namespace a
         {
             if (process != null)
             {
-                SetProcessWorkingSetSize(OptionsCollection.ClearMemory(process), PaneTable.ClearMemory(516), PaneTable.ClearMemory(520));
+                SetProcessWorkingSetSize(OptionsCollection.ClearMemory(process), PaneTable.GetInt32(516), PaneTable.GetInt32(520));
             }
         }
     }

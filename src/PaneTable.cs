@@ -65,17 +65,17 @@ namespace a
             { 360, 1.0 }, { 2388, 0.0 }, { 2408, 0.05 },
         };
 
-        internal static int ClearMemory(int offset)
+        internal static int GetInt32(int offset)
         {
             return integers[offset];
         }
 
-        internal static float dr(int offset)
+        internal static float GetSingle(int offset)
         {
             return singles[offset];
         }
 
-        internal static double ds(int offset)
+        internal static double GetDouble(int offset)
         {
             return doubles[offset];
         }
