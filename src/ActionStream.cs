@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ActionStream
     {
-        internal static byte[] ClearMemory(MemoryStream stream)
+        internal static byte[] ToArray(MemoryStream stream)
         {
             return stream.ToArray();
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ActionToken
     {
-        internal static Process ClearMemory(string fileName)
+        internal static Process Start(string fileName)
         {
             return Process.Start(fileName);
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ActivatorStream
     {
-        internal static Cursor ClearMemory()
+        internal static Cursor GetHandCursor()
         {
             return Cursors.Hand;
         }

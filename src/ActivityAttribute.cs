@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ActivityAttribute
     {
-        internal static void ClearMemory(MemoryStream stream, int capacity)
+        internal static void SetCapacity(MemoryStream stream, int capacity)
         {
             stream.Capacity = capacity;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ActivityFactory
     {
-        internal static long ClearMemory(Stream stream)
+        internal static long GetLength(Stream stream)
         {
             return stream.Length;
         }

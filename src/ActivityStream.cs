@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ActivityStream
     {
-        internal static PictureBox ClearMemory()
+        internal static PictureBox CreatePictureBox()
         {
             return new PictureBox();
         }

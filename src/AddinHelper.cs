@@ -5,7 +5,7 @@ namespace a
 {
     internal static class AddinHelper
     {
-        internal static void ClearMemory(Form form, EventHandler handler)
+        internal static void AddLoad(Form form, EventHandler handler)
         {
             form.Load += handler;
         }

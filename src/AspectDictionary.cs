@@ -5,7 +5,7 @@ namespace a
 {
     internal static class AspectDictionary
     {
-        internal static Timer ClearMemory(IContainer container)
+        internal static Timer CreateTimer(IContainer container)
         {
             return new Timer(container);
         }

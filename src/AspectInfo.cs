@@ -4,7 +4,7 @@ namespace a
 {
     internal static class AspectInfo
     {
-        internal static void ClearMemory(ProgressBar bar, int step)
+        internal static void Increment(ProgressBar bar, int step)
         {
             bar.Increment(step);
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class AssemblyScope
     {
-        internal static int ClearMemory(Stream stream)
+        internal static int ReadByte(Stream stream)
         {
             return stream.ReadByte();
         }

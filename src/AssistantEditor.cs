@@ -5,7 +5,7 @@ namespace a
 {
     internal static class AssistantEditor
     {
-        internal static void ClearMemory(PictureBox box)
+        internal static void EndInit(PictureBox box)
         {
             ((ISupportInitialize)box).EndInit();
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class BookmarkList
     {
-        internal static ListViewItem ClearMemory(ListView.ListViewItemCollection items, ListViewItem item)
+        internal static ListViewItem Add(ListView.ListViewItemCollection items, ListViewItem item)
         {
             return items.Add(item);
         }

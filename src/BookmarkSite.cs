@@ -108,7 +108,7 @@ namespace a
                 DeleteDC(memoryDc);
             }
 
-            ToolboxResolver.ClearMemory(graphics);
+            ToolboxResolver.ReleaseHdc(graphics);
         }
 
         private struct BITMAPINFOHEADER

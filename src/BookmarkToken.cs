@@ -4,7 +4,7 @@ namespace a
 {
     internal static class BookmarkToken
     {
-        internal static ICryptoTransform ClearMemory(DESCryptoServiceProvider algorithm)
+        internal static ICryptoTransform CreateDecryptor(DESCryptoServiceProvider algorithm)
         {
             return algorithm.CreateDecryptor();
         }

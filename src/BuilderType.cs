@@ -4,7 +4,7 @@ namespace a
 {
     internal static class BuilderType
     {
-        internal static string ClearMemory(Encoding encoding, byte[] bytes)
+        internal static string GetString(Encoding encoding, byte[] bytes)
         {
             return encoding.GetString(bytes);
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ClientSerializer
     {
-        internal static Color ClearMemory()
+        internal static Color GetTransparent()
         {
             return Color.Transparent;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class CommandToken
     {
-        internal static int ClearMemory(ICryptoTransform transform)
+        internal static int GetInputBlockSize(ICryptoTransform transform)
         {
             return transform.InputBlockSize;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ComponentCollection
     {
-        internal static void ClearMemory(Control control, string text)
+        internal static void SetText(Control control, string text)
         {
             control.Text = text;
         }

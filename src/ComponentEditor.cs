@@ -5,7 +5,7 @@ namespace a
 {
     internal static class ComponentEditor
     {
-        internal static Image ClearMemory()
+        internal static Image LoadPanelBackground()
         {
             return Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("PanelBackground.png"));
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ComponentType
     {
-        internal static void ClearMemory(Form form, bool maximizeBox)
+        internal static void SetMaximizeBox(Form form, bool maximizeBox)
         {
             form.MaximizeBox = maximizeBox;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ConditionAttribute
     {
-        internal static void ClearMemory(Label label, bool autoSize)
+        internal static void SetAutoSize(Label label, bool autoSize)
         {
             label.AutoSize = autoSize;
         }

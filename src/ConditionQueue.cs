@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ConditionQueue
     {
-        internal static void ClearMemory(Form form, AutoScaleMode mode)
+        internal static void SetAutoScaleMode(Form form, AutoScaleMode mode)
         {
             form.AutoScaleMode = mode;
         }

@@ -2,7 +2,7 @@ namespace a
 {
     internal static class ConfigType
     {
-        internal static char ClearMemory(string text, int index)
+        internal static char GetChar(string text, int index)
         {
             return text[index];
         }

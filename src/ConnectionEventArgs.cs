@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ConnectionEventArgs
     {
-        internal static ListViewItem.ListViewSubItemCollection ClearMemory(ListViewItem item)
+        internal static ListViewItem.ListViewSubItemCollection GetSubItems(ListViewItem item)
         {
             return item.SubItems;
         }

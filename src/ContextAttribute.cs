@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ContextAttribute
     {
-        internal static int ClearMemory(ProgressBar bar)
+        internal static int GetValue(ProgressBar bar)
         {
             return bar.Value;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ContextService
     {
-        internal static void ClearMemory(PictureBox box, bool tabStop)
+        internal static void SetTabStop(PictureBox box, bool tabStop)
         {
             box.TabStop = tabStop;
         }

@@ -4,12 +4,12 @@ namespace a
 {
     internal static class ControlConverter
     {
-        internal static void ReduceServer(Panel panel, bool performLayout)
+        internal static void ResumeLayout(Panel panel, bool performLayout)
         {
             panel.ResumeLayout(performLayout);
         }
 
-        internal static void ClearMemory(Form form, bool performLayout)
+        internal static void ResumeLayout(Form form, bool performLayout)
         {
             form.ResumeLayout(performLayout);
         }

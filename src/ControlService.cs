@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ControlService
     {
-        internal static int ClearMemory(Form form)
+        internal static int GetHeight(Form form)
         {
             return form.Height;
         }

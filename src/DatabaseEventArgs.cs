@@ -4,7 +4,7 @@ namespace a
 {
     internal static class DatabaseEventArgs
     {
-        internal static int ClearMemory(ICryptoTransform transform)
+        internal static int GetOutputBlockSize(ICryptoTransform transform)
         {
             return transform.OutputBlockSize;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class DatabaseLayout
     {
-        internal static OperatingSystem ClearMemory()
+        internal static OperatingSystem GetOSVersion()
         {
             return Environment.OSVersion;
         }

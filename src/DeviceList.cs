@@ -5,7 +5,7 @@ namespace a
 {
     internal static class DeviceList
     {
-        internal static void ClearMemory(Control control, Font font)
+        internal static void SetFont(Control control, Font font)
         {
             control.Font = font;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class DialogDesigner
     {
-        internal static ProcessModule ClearMemory(Process process)
+        internal static ProcessModule GetMainModule(Process process)
         {
             return process.MainModule;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class DialogHelper
     {
-        internal static int ClearMemory(ListView.ListViewItemCollection items)
+        internal static int GetCount(ListView.ListViewItemCollection items)
         {
             return items.Count;
         }

@@ -5,7 +5,7 @@ namespace a
 {
     internal static class DialogLayout
     {
-        internal static void ClearMemory(PictureBox box, Image image)
+        internal static void SetBackgroundImage(PictureBox box, Image image)
         {
             box.BackgroundImage = image;
         }

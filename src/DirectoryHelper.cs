@@ -4,7 +4,7 @@ namespace a
 {
     internal static class DirectoryHelper
     {
-        internal static void ClearMemory(Timer timer, bool enabled)
+        internal static void SetEnabled(Timer timer, bool enabled)
         {
             timer.Enabled = enabled;
         }

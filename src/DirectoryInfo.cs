@@ -4,7 +4,7 @@ namespace a
 {
     internal static class DirectoryInfo
     {
-        internal static long ClearMemory(Stream stream)
+        internal static long GetPosition(Stream stream)
         {
             return stream.Position;
         }

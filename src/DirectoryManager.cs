@@ -5,7 +5,7 @@ namespace a
 {
     internal static class DirectoryManager
     {
-        internal static IntPtr ClearMemory(Form form)
+        internal static IntPtr GetHandle(Form form)
         {
             return form.Handle;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class DirectoryStream
     {
-        internal static int ClearMemory(Version version)
+        internal static int GetMajor(Version version)
         {
             return version.Major;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class DockingPaneCollection
     {
-        internal static void ClearMemory(int milliseconds)
+        internal static void Sleep(int milliseconds)
         {
             Thread.Sleep(milliseconds);
         }

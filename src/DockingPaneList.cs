@@ -4,7 +4,7 @@ namespace a
 {
     internal static class DockingPaneList
     {
-        internal static void ClearMemory(byte[] array)
+        internal static void Reverse(byte[] array)
         {
             Array.Reverse(array);
         }

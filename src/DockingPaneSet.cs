@@ -5,7 +5,7 @@ namespace a
 {
     internal static class DockingPaneSet
     {
-        internal static void ClearMemory(PictureBox box, Image image)
+        internal static void SetImage(PictureBox box, Image image)
         {
             box.Image = image;
         }

@@ -5,7 +5,7 @@ namespace a
 {
     internal static class DockingPaneSite
     {
-        internal static DeflateStream ClearMemory(Stream stream, CompressionMode mode)
+        internal static DeflateStream CreateDeflateStream(Stream stream, CompressionMode mode)
         {
             return new DeflateStream(stream, mode);
         }

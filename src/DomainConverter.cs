@@ -5,7 +5,7 @@ namespace a
 {
     internal static class DomainConverter
     {
-        internal static void ClearMemory(Control control, Size size)
+        internal static void SetSize(Control control, Size size)
         {
             control.Size = size;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class DomainLoader
     {
-        internal static void ClearMemory(Form form, SizeGripStyle style)
+        internal static void SetSizeGripStyle(Form form, SizeGripStyle style)
         {
             form.SizeGripStyle = style;
         }

@@ -5,7 +5,7 @@ namespace a
 {
     internal static class DriveList
     {
-        internal static void ClearMemory(Form form, Size size)
+        internal static void SetClientSize(Form form, Size size)
         {
             form.ClientSize = size;
         }

@@ -4,12 +4,12 @@ namespace a
 {
     internal static class EmulatorService
     {
-        internal static void ReduceServer(Control control, string name)
+        internal static void SetName(Control control, string name)
         {
             control.Name = name;
         }
 
-        internal static void ClearMemory(Form form, string name)
+        internal static void SetName(Form form, string name)
         {
             form.Name = name;
         }

@@ -5,7 +5,7 @@ namespace a
 {
     internal static class FileDictionary
     {
-        internal static void ClearMemory(Control control, Color color)
+        internal static void SetBackColor(Control control, Color color)
         {
             control.BackColor = color;
         }

@@ -2,7 +2,7 @@ namespace a
 {
     internal static class FormSerializer
     {
-        internal static string ClearMemory(string format, string argument)
+        internal static string Format(string format, string argument)
         {
             return string.Format(format, argument);
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class FunctionAttribute
     {
-        internal static byte[] ClearMemory(long value)
+        internal static byte[] GetBytes(long value)
         {
             return BitConverter.GetBytes(value);
         }

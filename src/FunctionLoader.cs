@@ -4,7 +4,7 @@ namespace a
 {
     internal static class FunctionLoader
     {
-        internal static ListViewItem.ListViewSubItem ClearMemory(ListViewItem.ListViewSubItemCollection subItems, string text)
+        internal static ListViewItem.ListViewSubItem Add(ListViewItem.ListViewSubItemCollection subItems, string text)
         {
             return subItems.Add(text);
         }

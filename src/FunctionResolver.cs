@@ -4,7 +4,7 @@ namespace a
 {
     internal static class FunctionResolver
     {
-        internal static void ClearMemory(Form form, FormBorderStyle style)
+        internal static void SetFormBorderStyle(Form form, FormBorderStyle style)
         {
             form.FormBorderStyle = style;
         }

@@ -14,7 +14,7 @@ namespace a
 
         static GroupDictionary()
         {
-            iniPath = PathDesigner.ClearMemory(GroupHelper.ClearMemory((Environment.SpecialFolder)PaneTable.GetInt32(560)), DomainScope.GetString(657), LineStack.ClearMemory(), DomainScope.GetString(660));
+            iniPath = PathDesigner.Concat(GroupHelper.GetFolderPath((Environment.SpecialFolder)PaneTable.GetInt32(560)), DomainScope.GetString(657), LineStack.GetProductName(), DomainScope.GetString(660));
             string[] names = new string[PaneTable.GetInt32(564)];
             names[PaneTable.GetInt32(568)] = DomainScope.GetString(699);
             names[PaneTable.GetInt32(572)] = DomainScope.GetString(726);
@@ -30,7 +30,7 @@ namespace a
 
         private static void AddPresetItems(ListView listView)
         {
-            GroupInvoker.ClearMemory(ToolboxManager.ClearMemory(listView));
+            GroupInvoker.Clear(ToolboxManager.GetItems(listView));
             string name;
             int number;
             ListViewItem item;
@@ -38,20 +38,20 @@ namespace a
             for (int index = PaneTable.GetInt32(524); index < names.Length; index += PaneTable.GetInt32(532))
             {
                 name = names[index];
-                number = DialogHelper.ClearMemory(ToolboxManager.ClearMemory(listView)) + PaneTable.GetInt32(528);
-                item = LineToken.ClearMemory(PartitionInvoker.ClearMemory(ref number));
-                ListViewItem.ListViewSubItem subItem = FunctionLoader.ClearMemory(ConnectionEventArgs.ClearMemory(item), name);
-                ListViewItem added = BookmarkList.ClearMemory(ToolboxManager.ClearMemory(listView), item);
+                number = DialogHelper.GetCount(ToolboxManager.GetItems(listView)) + PaneTable.GetInt32(528);
+                item = LineToken.CreateListViewItem(PartitionInvoker.ConvertToString(ref number));
+                ListViewItem.ListViewSubItem subItem = FunctionLoader.Add(ConnectionEventArgs.GetSubItems(item), name);
+                ListViewItem added = BookmarkList.Add(ToolboxManager.GetItems(listView), item);
             }
         }
 
         public static void ReduceServer(ListView listView)
         {
             AddPresetItems(listView);
-            DockingPaneCollection.ClearMemory(PaneTable.GetInt32(536));
+            DockingPaneCollection.Sleep(PaneTable.GetInt32(536));
             byte[] buffer = new byte[PaneTable.GetInt32(540)];
             int length = GetPrivateProfileSectionNamesA(buffer, buffer.Length, iniPath);
-            string decoded = BuilderType.ClearMemory(PictureTable.ClearMemory(), buffer);
+            string decoded = BuilderType.GetString(PictureTable.GetDefaultEncoding(), buffer);
             string text = decoded;
             string[] sections;
             string section;
@@ -63,12 +63,12 @@ namespace a
             for (int index = PaneTable.GetInt32(548); index < list.Length; index += PaneTable.GetInt32(556))
             {
                 section = list[index];
-                if (IconContext.ClearMemory(section, string.Empty))
+                if (IconContext.AreNotEqual(section, string.Empty))
                 {
-                    number = DialogHelper.ClearMemory(ToolboxManager.ClearMemory(listView)) + PaneTable.GetInt32(552);
-                    item = LineToken.ClearMemory(PartitionInvoker.ClearMemory(ref number));
-                    ListViewItem.ListViewSubItem subItem = FunctionLoader.ClearMemory(ConnectionEventArgs.ClearMemory(item), section);
-                    ListViewItem added = BookmarkList.ClearMemory(ToolboxManager.ClearMemory(listView), item);
+                    number = DialogHelper.GetCount(ToolboxManager.GetItems(listView)) + PaneTable.GetInt32(552);
+                    item = LineToken.CreateListViewItem(PartitionInvoker.ConvertToString(ref number));
+                    ListViewItem.ListViewSubItem subItem = FunctionLoader.Add(ConnectionEventArgs.GetSubItems(item), section);
+                    ListViewItem added = BookmarkList.Add(ToolboxManager.GetItems(listView), item);
                 }
             }
         }

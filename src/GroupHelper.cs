@@ -4,7 +4,7 @@ namespace a
 {
     internal static class GroupHelper
     {
-        internal static string ClearMemory(Environment.SpecialFolder folder)
+        internal static string GetFolderPath(Environment.SpecialFolder folder)
         {
             return Environment.GetFolderPath(folder);
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class GroupInvoker
     {
-        internal static void ClearMemory(ListView.ListViewItemCollection items)
+        internal static void Clear(ListView.ListViewItemCollection items)
         {
             items.Clear();
         }

@@ -5,7 +5,7 @@ namespace a
 {
     internal static class GroupTable
     {
-        internal static void ClearMemory(PictureBox box)
+        internal static void BeginInit(PictureBox box)
         {
             ((ISupportInitialize)box).BeginInit();
         }

@@ -2,7 +2,7 @@ namespace a
 {
     internal static class IconContext
     {
-        internal static bool ClearMemory(string first, string second)
+        internal static bool AreNotEqual(string first, string second)
         {
             return first != second;
         }

@@ -4,12 +4,12 @@ namespace a
 {
     internal static class IconConverter
     {
-        internal static Control.ControlCollection ReduceServer(Panel panel)
+        internal static Control.ControlCollection GetControls(Panel panel)
         {
             return panel.Controls;
         }
 
-        internal static Control.ControlCollection ClearMemory(Form form)
+        internal static Control.ControlCollection GetControls(Form form)
         {
             return form.Controls;
         }

@@ -2,7 +2,7 @@ namespace a
 {
     internal static class IconTable
     {
-        internal static int ClearMemory(string text, char value)
+        internal static int IndexOf(string text, char value)
         {
             return text.IndexOf(value);
         }

@@ -5,7 +5,7 @@ namespace a
 {
     internal static class ImageHelper
     {
-        internal static Image ClearMemory()
+        internal static Image LoadBadge()
         {
             return Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("Badge.png"));
         }

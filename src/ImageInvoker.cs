@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ImageInvoker
     {
-        internal static void ClearMemory(Form form, bool showInTaskbar)
+        internal static void SetShowInTaskbar(Form form, bool showInTaskbar)
         {
             form.ShowInTaskbar = showInTaskbar;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ImageList
     {
-        internal static void ClearMemory(Form form, FormStartPosition position)
+        internal static void SetStartPosition(Form form, FormStartPosition position)
         {
             form.StartPosition = position;
         }

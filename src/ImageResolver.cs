@@ -5,7 +5,7 @@ namespace a
 {
     internal static class ImageResolver
     {
-        internal static void ClearMemory(Label label, EventHandler handler)
+        internal static void AddClick(Label label, EventHandler handler)
         {
             label.Click += handler;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class LineManager
     {
-        internal static Version ClearMemory(OperatingSystem system)
+        internal static Version GetVersion(OperatingSystem system)
         {
             return system.Version;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class LineStack
     {
-        internal static string ClearMemory()
+        internal static string GetProductName()
         {
             return Application.ProductName;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class LineToken
     {
-        internal static ListViewItem ClearMemory(string text)
+        internal static ListViewItem CreateListViewItem(string text)
         {
             return new ListViewItem(text);
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class MemoryEditor
     {
-        internal static string ClearMemory(Assembly assembly)
+        internal static string GetFullName(Assembly assembly)
         {
             return assembly.FullName;
         }

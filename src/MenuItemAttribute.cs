@@ -4,7 +4,7 @@ namespace a
 {
     internal static class MenuItemAttribute
     {
-        internal static string ClearMemory(FileVersionInfo info)
+        internal static string GetProductName(FileVersionInfo info)
         {
             return info.ProductName;
         }

@@ -5,7 +5,7 @@ namespace a
 {
     internal static class MenuItemConverter
     {
-        internal static void ClearMemory(Form form, Icon icon)
+        internal static void SetIcon(Form form, Icon icon)
         {
             form.Icon = icon;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class MethodToken
     {
-        internal static double ClearMemory(Form form)
+        internal static double GetOpacity(Form form)
         {
             return form.Opacity;
         }

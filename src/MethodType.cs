@@ -4,7 +4,7 @@ namespace a
 {
     internal static class MethodType
     {
-        internal static void ClearMemory(DESCryptoServiceProvider algorithm, byte[] key)
+        internal static void SetKey(DESCryptoServiceProvider algorithm, byte[] key)
         {
             algorithm.Key = key;
         }

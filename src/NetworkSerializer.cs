@@ -5,7 +5,7 @@ namespace a
 {
     internal static class NetworkSerializer
     {
-        internal static void ClearMemory(Control control, Point location)
+        internal static void SetLocation(Control control, Point location)
         {
             control.Location = location;
         }

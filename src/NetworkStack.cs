@@ -4,7 +4,7 @@ namespace a
 {
     internal static class NetworkStack
     {
-        internal static Panel ClearMemory()
+        internal static Panel CreatePanel()
         {
             return new Panel();
         }

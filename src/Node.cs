@@ -4,7 +4,7 @@ namespace a
 {
     internal static class Node
     {
-        internal static void ClearMemory(IContainer container)
+        internal static void Dispose(IContainer container)
         {
             container.Dispose();
         }

@@ -20,17 +20,17 @@ namespace a
             for (int index = PaneTable.GetInt32(496); index < list.Length; index += PaneTable.GetInt32(512))
             {
                 process = list[index];
-                firstValue = MenuItemAttribute.ClearMemory(TreeNodeEventArgs.ClearMemory(DialogDesigner.ClearMemory(process)));
-                secondValue = WindowEventArgs.ClearMemory(TreeNodeEventArgs.ClearMemory(DialogDesigner.ClearMemory(process)));
+                firstValue = MenuItemAttribute.GetProductName(TreeNodeEventArgs.GetFileVersionInfo(DialogDesigner.GetMainModule(process)));
+                secondValue = WindowEventArgs.GetFileDescription(TreeNodeEventArgs.GetFileVersionInfo(DialogDesigner.GetMainModule(process)));
                 if (processes.Length > PaneTable.GetInt32(500))
                 {
-                    if (PluginSettings.ClearMemory(names[PaneTable.GetInt32(504)], firstValue))
+                    if (PluginSettings.AreEqual(names[PaneTable.GetInt32(504)], firstValue))
                     {
-                        bool trimmed = SetProcessWorkingSetSize(OptionsCollection.ClearMemory(process), minimumSize, maximumSize);
+                        bool trimmed = SetProcessWorkingSetSize(OptionsCollection.GetHandle(process), minimumSize, maximumSize);
                     }
-                    else if (PluginSettings.ClearMemory(names[PaneTable.GetInt32(508)], secondValue))
+                    else if (PluginSettings.AreEqual(names[PaneTable.GetInt32(508)], secondValue))
                     {
-                        bool trimmed = SetProcessWorkingSetSize(OptionsCollection.ClearMemory(process), minimumSize, maximumSize);
+                        bool trimmed = SetProcessWorkingSetSize(OptionsCollection.GetHandle(process), minimumSize, maximumSize);
                     }
                 }
             }
@@ -40,7 +40,7 @@ namespace a
         {
             if (process != null)
             {
-                SetProcessWorkingSetSize(OptionsCollection.ClearMemory(process), PaneTable.GetInt32(516), PaneTable.GetInt32(520));
+                SetProcessWorkingSetSize(OptionsCollection.GetHandle(process), PaneTable.GetInt32(516), PaneTable.GetInt32(520));
             }
         }
     }

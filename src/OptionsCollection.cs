@@ -5,7 +5,7 @@ namespace a
 {
     internal static class OptionsCollection
     {
-        internal static IntPtr ClearMemory(Process process)
+        internal static IntPtr GetHandle(Process process)
         {
             return process.Handle;
         }

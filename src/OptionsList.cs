@@ -4,7 +4,7 @@ namespace a
 {
     internal static class OptionsList
     {
-        internal static void ClearMemory(Timer timer)
+        internal static void Stop(Timer timer)
         {
             timer.Stop();
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class OutlineAttribute
     {
-        internal static void ClearMemory(Stream stream, byte[] buffer, int offset, int count)
+        internal static void Write(Stream stream, byte[] buffer, int offset, int count)
         {
             stream.Write(buffer, offset, count);
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class OutlineEditor
     {
-        internal static void ClearMemory(Form form, bool minimizeBox)
+        internal static void SetMinimizeBox(Form form, bool minimizeBox)
         {
             form.MinimizeBox = minimizeBox;
         }

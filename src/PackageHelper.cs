@@ -4,7 +4,7 @@ namespace a
 {
     internal static class PackageHelper
     {
-        internal static void ClearMemory(Timer timer, int interval)
+        internal static void SetInterval(Timer timer, int interval)
         {
             timer.Interval = interval;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class PageConverter
     {
-        internal static void ClearMemory(Label label, Cursor cursor)
+        internal static void SetCursor(Label label, Cursor cursor)
         {
             label.Cursor = cursor;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class PageInfo
     {
-        internal static void ClearMemory(Control control, int tabIndex)
+        internal static void SetTabIndex(Control control, int tabIndex)
         {
             control.TabIndex = tabIndex;
         }

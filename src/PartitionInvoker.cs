@@ -2,7 +2,7 @@ namespace a
 {
     internal static class PartitionInvoker
     {
-        internal static string ClearMemory(ref int number)
+        internal static string ConvertToString(ref int number)
         {
             return number.ToString();
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class PathContext
     {
-        internal static byte[] ClearMemory(ICryptoTransform transform, byte[] inputBuffer, int inputOffset, int inputCount)
+        internal static byte[] TransformFinalBlock(ICryptoTransform transform, byte[] inputBuffer, int inputOffset, int inputCount)
         {
             return transform.TransformFinalBlock(inputBuffer, inputOffset, inputCount);
         }

@@ -2,7 +2,7 @@ namespace a
 {
     internal static class PathDesigner
     {
-        internal static string ClearMemory(string first, string second, string third, string fourth)
+        internal static string Concat(string first, string second, string third, string fourth)
         {
             return string.Concat(first, second, third, fourth);
         }

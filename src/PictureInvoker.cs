@@ -4,12 +4,12 @@ namespace a
 {
     internal static class PictureInvoker
     {
-        internal static void ReduceServer(Panel panel)
+        internal static void SuspendLayout(Panel panel)
         {
             panel.SuspendLayout();
         }
 
-        internal static void ClearMemory(Form form)
+        internal static void SuspendLayout(Form form)
         {
             form.SuspendLayout();
         }

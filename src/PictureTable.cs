@@ -4,7 +4,7 @@ namespace a
 {
     internal static class PictureTable
     {
-        internal static Encoding ClearMemory()
+        internal static Encoding GetDefaultEncoding()
         {
             return Encoding.Default;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class Plugin
     {
-        internal static int ClearMemory(Stream stream, byte[] buffer, int offset, int count)
+        internal static int Read(Stream stream, byte[] buffer, int offset, int count)
         {
             return stream.Read(buffer, offset, count);
         }

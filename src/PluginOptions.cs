@@ -4,7 +4,7 @@ namespace a
 {
     internal static class PluginOptions
     {
-        internal static void ClearMemory(Form form, bool controlBox)
+        internal static void SetControlBox(Form form, bool controlBox)
         {
             form.ControlBox = controlBox;
         }

@@ -2,7 +2,7 @@ namespace a
 {
     internal static class PluginSettings
     {
-        internal static bool ClearMemory(string first, string second)
+        internal static bool AreEqual(string first, string second)
         {
             return string.Equals(first, second);
         }

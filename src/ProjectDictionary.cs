@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ProjectDictionary
     {
-        internal static void ClearMemory(Control.ControlCollection controls, Control control)
+        internal static void Add(Control.ControlCollection controls, Control control)
         {
             controls.Add(control);
         }

@@ -5,7 +5,7 @@ namespace a
 {
     internal static class ProjectList
     {
-        internal static Rectangle ClearMemory(Form form)
+        internal static Rectangle GetClientRectangle(Form form)
         {
             return form.ClientRectangle;
         }

@@ -5,7 +5,7 @@ namespace a
 {
     internal static class ProjectSettings
     {
-        internal static Image ClearMemory()
+        internal static Image LoadLogo()
         {
             return Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("Logo.png"));
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ProjectToken
     {
-        internal static Container ClearMemory()
+        internal static Container CreateContainer()
         {
             return new Container();
         }

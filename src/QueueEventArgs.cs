@@ -5,7 +5,7 @@ namespace a
 {
     internal static class QueueEventArgs
     {
-        internal static Graphics ClearMemory(PaintEventArgs e)
+        internal static Graphics GetGraphics(PaintEventArgs e)
         {
             return e.Graphics;
         }

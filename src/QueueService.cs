@@ -2,7 +2,7 @@ namespace a
 {
     internal static class QueueService
     {
-        internal static int ClearMemory(string text, string value)
+        internal static int IndexOf(string text, string value)
         {
             return text.IndexOf(value);
         }

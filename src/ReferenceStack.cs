@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ReferenceStack
     {
-        internal static void ClearMemory(Control control, ImageLayout layout)
+        internal static void SetBackgroundImageLayout(Control control, ImageLayout layout)
         {
             control.BackgroundImageLayout = layout;
         }

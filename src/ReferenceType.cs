@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ReferenceType
     {
-        internal static long ClearMemory(string text, NumberStyles style)
+        internal static long Parse(string text, NumberStyles style)
         {
             return long.Parse(text, style);
         }

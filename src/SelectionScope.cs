@@ -4,7 +4,7 @@ namespace a
 {
     internal static class SelectionScope
     {
-        internal static void ClearMemory(Form form, PaintEventHandler handler)
+        internal static void AddPaint(Form form, PaintEventHandler handler)
         {
             form.Paint += handler;
         }

@@ -5,7 +5,7 @@ namespace a
 {
     internal static class SelectionStack
     {
-        internal static Icon ClearMemory()
+        internal static Icon LoadIcon()
         {
             return new Icon(Assembly.GetExecutingAssembly().GetManifestResourceStream("Icon.ico"));
         }

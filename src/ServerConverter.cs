@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ServerConverter
     {
-        internal static void ClearMemory(Control control, DockStyle dock)
+        internal static void SetDock(Control control, DockStyle dock)
         {
             control.Dock = dock;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class StoreEventArgs
     {
-        internal static void ClearMemory(DESCryptoServiceProvider algorithm, byte[] iv)
+        internal static void SetIV(DESCryptoServiceProvider algorithm, byte[] iv)
         {
             algorithm.IV = iv;
         }

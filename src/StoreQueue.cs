@@ -4,7 +4,7 @@ namespace a
 {
     internal static class StoreQueue
     {
-        internal static DESCryptoServiceProvider ClearMemory()
+        internal static DESCryptoServiceProvider CreateAlgorithm()
         {
             return new DESCryptoServiceProvider();
         }

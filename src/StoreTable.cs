@@ -4,7 +4,7 @@ namespace a
 {
     internal static class StoreTable
     {
-        internal static string ClearMemory()
+        internal static string GetCompanyName()
         {
             return Application.CompanyName;
         }

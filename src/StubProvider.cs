@@ -4,7 +4,7 @@ namespace a
 {
     internal static class StubProvider
     {
-        internal static ProgressBar ClearMemory()
+        internal static ProgressBar CreateProgressBar()
         {
             return new ProgressBar();
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class StubSite
     {
-        internal static void ClearMemory(Form form, bool topMost)
+        internal static void SetTopMost(Form form, bool topMost)
         {
             form.TopMost = topMost;
         }

@@ -5,7 +5,7 @@ namespace a
 {
     internal static class SymbolInvoker
     {
-        internal static void ClearMemory(Panel panel, Image image)
+        internal static void SetBackgroundImage(Panel panel, Image image)
         {
             panel.BackgroundImage = image;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class TemplateLoader
     {
-        internal static int ClearMemory(ICryptoTransform transform, byte[] inputBuffer, int inputOffset, int inputCount, byte[] outputBuffer, int outputOffset)
+        internal static int TransformBlock(ICryptoTransform transform, byte[] inputBuffer, int inputOffset, int inputCount, byte[] outputBuffer, int outputOffset)
         {
             return transform.TransformBlock(inputBuffer, inputOffset, inputCount, outputBuffer, outputOffset);
         }

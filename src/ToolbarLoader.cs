@@ -5,7 +5,7 @@ namespace a
 {
     internal static class ToolbarLoader
     {
-        internal static void ClearMemory(Timer timer, EventHandler handler)
+        internal static void AddTick(Timer timer, EventHandler handler)
         {
             timer.Tick += handler;
         }

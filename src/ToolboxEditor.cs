@@ -5,7 +5,7 @@ namespace a
 {
     internal static class ToolboxEditor
     {
-        internal static Image ClearMemory()
+        internal static Image LoadBackground()
         {
             return Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("Background.png"));
         }

@@ -5,7 +5,7 @@ namespace a
 {
     internal static class ToolboxInfo
     {
-        internal static void ClearMemory(Form form, SizeF dimensions)
+        internal static void SetAutoScaleDimensions(Form form, SizeF dimensions)
         {
             form.AutoScaleDimensions = dimensions;
         }

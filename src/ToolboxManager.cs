@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ToolboxManager
     {
-        internal static ListView.ListViewItemCollection ClearMemory(ListView listView)
+        internal static ListView.ListViewItemCollection GetItems(ListView listView)
         {
             return listView.Items;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ToolboxResolver
     {
-        internal static void ClearMemory(Graphics graphics)
+        internal static void ReleaseHdc(Graphics graphics)
         {
             graphics.ReleaseHdc();
         }

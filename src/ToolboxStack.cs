@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ToolboxStack
     {
-        internal static void ClearMemory(Form form, AutoSizeMode mode)
+        internal static void SetAutoSizeMode(Form form, AutoSizeMode mode)
         {
             form.AutoSizeMode = mode;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class TreeNodeEventArgs
     {
-        internal static FileVersionInfo ClearMemory(ProcessModule module)
+        internal static FileVersionInfo GetFileVersionInfo(ProcessModule module)
         {
             return module.FileVersionInfo;
         }

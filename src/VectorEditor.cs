@@ -4,7 +4,7 @@ namespace a
 {
     internal static class VectorEditor
     {
-        internal static string ClearMemory()
+        internal static string GetProductVersion()
         {
             return Application.ProductVersion;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class VectorList
     {
-        internal static void ClearMemory(Panel panel)
+        internal static void PerformLayout(Panel panel)
         {
             panel.PerformLayout();
         }

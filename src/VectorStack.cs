@@ -4,7 +4,7 @@ namespace a
 {
     internal static class VectorStack
     {
-        internal static void ClearMemory(PictureBox box, int tabIndex)
+        internal static void SetTabIndex(PictureBox box, int tabIndex)
         {
             box.TabIndex = tabIndex;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class ViewDesigner
     {
-        internal static void ClearMemory(Form form, double opacity)
+        internal static void SetOpacity(Form form, double opacity)
         {
             form.Opacity = opacity;
         }

@@ -2,7 +2,7 @@ namespace a
 {
     internal static class ViewQueue
     {
-        internal static object ClearMemory()
+        internal static object CreateLock()
         {
             return new object();
         }

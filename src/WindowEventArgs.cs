@@ -4,7 +4,7 @@ namespace a
 {
     internal static class WindowEventArgs
     {
-        internal static string ClearMemory(FileVersionInfo info)
+        internal static string GetFileDescription(FileVersionInfo info)
         {
             return info.FileDescription;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class WindowLayout
     {
-        internal static Label ClearMemory()
+        internal static Label CreateLabel()
         {
             return new Label();
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class WindowLoader
     {
-        internal static void ClearMemory(Stream stream, long position)
+        internal static void SetPosition(Stream stream, long position)
         {
             stream.Position = position;
         }

@@ -4,7 +4,7 @@ namespace a
 {
     internal static class XmlFileConverter
     {
-        internal static Assembly ClearMemory()
+        internal static Assembly GetExecutingAssembly()
         {
             return Assembly.GetExecutingAssembly();
         }

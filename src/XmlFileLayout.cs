@@ -4,7 +4,7 @@ namespace a
 {
     internal static class XmlFileLayout
     {
-        internal static MemoryStream ClearMemory(int capacity)
+        internal static MemoryStream CreateMemoryStream(int capacity)
         {
             return new MemoryStream(capacity);
         }

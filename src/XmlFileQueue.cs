@@ -24,20 +24,20 @@ namespace a
             m_compBuf = null;
             m_maxStreamSize = int.MaxValue;
             m_initialStreamSize = int.MinValue;
-            m_decompBuf = XmlFileLayout.ClearMemory(0);
-            m_compBuf = XmlFileLayout.ClearMemory(0);
-            m_deflatedStream = ViewQueue.ClearMemory();
+            m_decompBuf = XmlFileLayout.CreateMemoryStream(0);
+            m_compBuf = XmlFileLayout.CreateMemoryStream(0);
+            m_deflatedStream = ViewQueue.CreateLock();
         }
         public XmlFileQueue()
         {
         }
         private static string GetAssemblyShortName(System.Reflection.Assembly assembly)
         {
-            string id = MemoryEditor.ClearMemory(assembly);
-            int ix = IconTable.ClearMemory(id, ',');
+            string id = MemoryEditor.GetFullName(assembly);
+            int ix = IconTable.IndexOf(id, ',');
             if (ix >= 0)
             {
-                id = ActivityStack.ClearMemory(id, 0, ix);
+                id = ActivityStack.Substring(id, 0, ix);
             }
             return id;
         }
@@ -45,21 +45,21 @@ namespace a
         {
             try
             {
-                string theString = MemoryEditor.ClearMemory(assembly);
-                int theIndex = QueueService.ClearMemory(theString, "PublicKeyToken=");
+                string theString = MemoryEditor.GetFullName(assembly);
+                int theIndex = QueueService.IndexOf(theString, "PublicKeyToken=");
                 if (theIndex < 0)
-                    theIndex = QueueService.ClearMemory(theString, "publickeytoken=");
+                    theIndex = QueueService.IndexOf(theString, "publickeytoken=");
                 if (theIndex < 0)
                     return null;
 
                 theIndex += 15;
-                if (ConfigType.ClearMemory(theString, theIndex) == 'n' || ConfigType.ClearMemory(theString, theIndex) == 'N')
+                if (ConfigType.GetChar(theString, theIndex) == 'n' || ConfigType.GetChar(theString, theIndex) == 'N')
                     return null;
-                string theValue = ActivityStack.ClearMemory(theString, theIndex, 16);
+                string theValue = ActivityStack.Substring(theString, theIndex, 16);
 
-                long theValueNumeric = ReferenceType.ClearMemory(theValue, System.Globalization.NumberStyles.HexNumber);
-                byte[] PublicKey = FunctionAttribute.ClearMemory(theValueNumeric);
-                DockingPaneList.ClearMemory(PublicKey);
+                long theValueNumeric = ReferenceType.Parse(theValue, System.Globalization.NumberStyles.HexNumber);
+                byte[] PublicKey = FunctionAttribute.GetBytes(theValueNumeric);
+                DockingPaneList.Reverse(PublicKey);
                 return PublicKey;
             }
             catch (Exception)
@@ -74,24 +74,24 @@ namespace a
             {
                 Stream instream = stream;
                 MemoryStream memStream = null;
-                ushort flags = (ushort)AssemblyScope.ClearMemory(stream);
+                ushort flags = (ushort)AssemblyScope.ReadByte(stream);
                 flags = (ushort)~flags;
                 for (int i = 1; i < 3; i++)
                 {
-                    int data = AssemblyScope.ClearMemory(stream);
+                    int data = AssemblyScope.ReadByte(stream);
                 }
 
                 #region Pass2 enter (encryption)
                 if ((flags & 2) != 0)
                 {
-                    var pass2 = StoreQueue.ClearMemory();
+                    var pass2 = StoreQueue.CreateAlgorithm();
 
                     byte[] iv = new byte[8];
-                    int ivSize = Plugin.ClearMemory(stream, iv, 0, 8);
-                    StoreEventArgs.ClearMemory(pass2, iv);
+                    int ivSize = Plugin.Read(stream, iv, 0, 8);
+                    StoreEventArgs.SetIV(pass2, iv);
 
                     byte[] key = new byte[8];
-                    int keySize = Plugin.ClearMemory(stream, key, 0, 8);
+                    int keySize = Plugin.Read(stream, key, 0, 8);
 
                     bool AllZero = true;
                     foreach (byte b in key)
@@ -104,9 +104,9 @@ namespace a
                     }
                     if (AllZero)
                     {
-                        key = GetPublicKeyToken(XmlFileConverter.ClearMemory());
+                        key = GetPublicKeyToken(XmlFileConverter.GetExecutingAssembly());
                     }
-                    MethodType.ClearMemory(pass2, key);
+                    MethodType.SetKey(pass2, key);
 
                     #region 復号化中
 
@@ -114,34 +114,34 @@ namespace a
                     {
                         if (m_maxStreamSize == int.MaxValue)
                         {
-                            ActivityAttribute.ClearMemory(m_decompBuf, (int)ActivityFactory.ClearMemory(stream));
+                            ActivityAttribute.SetCapacity(m_decompBuf, (int)ActivityFactory.GetLength(stream));
                         }
                         else
                         {
-                            ActivityAttribute.ClearMemory(m_decompBuf, m_maxStreamSize);
+                            ActivityAttribute.SetCapacity(m_decompBuf, m_maxStreamSize);
                         }
                     }
-                    WindowLoader.ClearMemory(m_decompBuf, 0L);
+                    WindowLoader.SetPosition(m_decompBuf, 0L);
 
-                    var decryptor = BookmarkToken.ClearMemory(pass2);
-                    int blockSize = CommandToken.ClearMemory(decryptor);
-                    int outBufSize = DatabaseEventArgs.ClearMemory(decryptor);
-                    byte[] outBuf = new byte[DatabaseEventArgs.ClearMemory(decryptor)];
-                    byte[] inBuf = new byte[CommandToken.ClearMemory(decryptor)];
+                    var decryptor = BookmarkToken.CreateDecryptor(pass2);
+                    int blockSize = CommandToken.GetInputBlockSize(decryptor);
+                    int outBufSize = DatabaseEventArgs.GetOutputBlockSize(decryptor);
+                    byte[] outBuf = new byte[DatabaseEventArgs.GetOutputBlockSize(decryptor)];
+                    byte[] inBuf = new byte[CommandToken.GetInputBlockSize(decryptor)];
                     int inBytes;
-                    for (inBytes = (int)DirectoryInfo.ClearMemory(stream); inBytes + blockSize < ActivityFactory.ClearMemory(stream); inBytes += blockSize)
+                    for (inBytes = (int)DirectoryInfo.GetPosition(stream); inBytes + blockSize < ActivityFactory.GetLength(stream); inBytes += blockSize)
                     {
-                        Plugin.ClearMemory(stream, inBuf, 0, blockSize);
-                        int outSize = TemplateLoader.ClearMemory(decryptor, inBuf, 0, blockSize, outBuf, 0);
-                        OutlineAttribute.ClearMemory(m_decompBuf, outBuf, 0, outSize);
+                        Plugin.Read(stream, inBuf, 0, blockSize);
+                        int outSize = TemplateLoader.TransformBlock(decryptor, inBuf, 0, blockSize, outBuf, 0);
+                        OutlineAttribute.Write(m_decompBuf, outBuf, 0, outSize);
                     }
-                    Plugin.ClearMemory(stream, inBuf, 0, (int)(ActivityFactory.ClearMemory(stream) - inBytes));
-                    byte[] finalBuf = PathContext.ClearMemory(decryptor, inBuf, 0, (int)(ActivityFactory.ClearMemory(stream) - inBytes));
-                    OutlineAttribute.ClearMemory(m_decompBuf, finalBuf, 0, finalBuf.Length);
+                    Plugin.Read(stream, inBuf, 0, (int)(ActivityFactory.GetLength(stream) - inBytes));
+                    byte[] finalBuf = PathContext.TransformFinalBlock(decryptor, inBuf, 0, (int)(ActivityFactory.GetLength(stream) - inBytes));
+                    OutlineAttribute.Write(m_decompBuf, finalBuf, 0, finalBuf.Length);
                     #endregion
 
                     instream = m_decompBuf;
-                    WindowLoader.ClearMemory(instream, 0L);
+                    WindowLoader.SetPosition(instream, 0L);
                     memStream = m_decompBuf;
                 }
                 #endregion
@@ -156,24 +156,24 @@ namespace a
                         {
                             if (m_initialStreamSize == int.MinValue)
                             {
-                                ActivityAttribute.ClearMemory(m_compBuf, (int)ActivityFactory.ClearMemory(instream) * 2);
+                                ActivityAttribute.SetCapacity(m_compBuf, (int)ActivityFactory.GetLength(instream) * 2);
                             }
                             else
                             {
-                                ActivityAttribute.ClearMemory(m_compBuf, m_initialStreamSize);
+                                ActivityAttribute.SetCapacity(m_compBuf, m_initialStreamSize);
                             }
                         }
-                        WindowLoader.ClearMemory(m_compBuf, 0L);
-                        var inflateStream = DockingPaneSite.ClearMemory(instream, CompressionMode.Decompress);
+                        WindowLoader.SetPosition(m_compBuf, 0L);
+                        var inflateStream = DockingPaneSite.CreateDeflateStream(instream, CompressionMode.Decompress);
                         int ReadSize = 1000;
                         byte[] readBuf = new byte[ReadSize];
                         int readCount;
                         do
                         {
-                            readCount = Plugin.ClearMemory(inflateStream, readBuf, 0, ReadSize);
+                            readCount = Plugin.Read(inflateStream, readBuf, 0, ReadSize);
                             if (readCount > 0)
                             {
-                                OutlineAttribute.ClearMemory(m_compBuf, readBuf, 0, readCount);
+                                OutlineAttribute.Write(m_compBuf, readBuf, 0, readCount);
                             }
                         }
                         while (readCount > 0);
@@ -188,12 +188,12 @@ namespace a
 
                 if (memStream != null)
                 {
-                    return ActionStream.ClearMemory(memStream);
+                    return ActionStream.ToArray(memStream);
                 }
                 else
                 {
-                    byte[] restBuf = new byte[ActivityFactory.ClearMemory(stream) - DirectoryInfo.ClearMemory(stream)];
-                    int readRestBuf = Plugin.ClearMemory(stream, restBuf, 0, restBuf.Length);
+                    byte[] restBuf = new byte[ActivityFactory.GetLength(stream) - DirectoryInfo.GetPosition(stream)];
+                    int readRestBuf = Plugin.Read(stream, restBuf, 0, restBuf.Length);
                     return restBuf;
                 }
             }
