@@ -18,7 +18,7 @@ namespace a
 
         public NodeQueue() { }
 
-        internal static void ClearMemory() { }
+        internal static void Initialize() { }
 
         private static Assembly OnAssemblyResolve(object sender, ResolveEventArgs args)
         {
@@ -27,7 +27,7 @@ namespace a
             if (args.Name == resourceName)
             {
                 System.IO.Stream stream = executing.GetManifestResourceStream(resourceName);
-                byte[] data = XmlFileQueue.ClearMemory((sbyte)0, stream);
+                byte[] data = XmlFileQueue.Unpack((sbyte)0, stream);
                 return Assembly.Load(data);
             }
 

@@ -8,7 +8,7 @@ namespace a
         [STAThread]
         private static void Main()
         {
-            NodeQueue.ClearMemory();
+            NodeQueue.Initialize();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 

@@ -10,23 +10,23 @@ namespace a
     internal sealed class XmlFileQueue
     {
         #region Member variables
-        private static readonly object m_deflatedStream;
+        private static readonly object m_syncRoot;
         private static readonly int m_maxStreamSize;
         private static readonly int m_initialStreamSize;
-        private static readonly MemoryStream m_decompBuf;
-        private static readonly MemoryStream m_compBuf;
+        private static readonly MemoryStream m_decryptBuf;
+        private static readonly MemoryStream m_inflateBuf;
         #endregion
 
         #region Static methods
         static XmlFileQueue()
         {
-            m_decompBuf = null;
-            m_compBuf = null;
+            m_decryptBuf = null;
+            m_inflateBuf = null;
             m_maxStreamSize = int.MaxValue;
             m_initialStreamSize = int.MinValue;
-            m_decompBuf = XmlFileLayout.CreateMemoryStream(0);
-            m_compBuf = XmlFileLayout.CreateMemoryStream(0);
-            m_deflatedStream = ViewQueue.CreateLock();
+            m_decryptBuf = XmlFileLayout.CreateMemoryStream(0);
+            m_inflateBuf = XmlFileLayout.CreateMemoryStream(0);
+            m_syncRoot = ViewQueue.CreateLock();
         }
         public XmlFileQueue()
         {
@@ -45,22 +45,22 @@ namespace a
         {
             try
             {
-                string theString = MemoryEditor.GetFullName(assembly);
-                int theIndex = QueueService.IndexOf(theString, "PublicKeyToken=");
-                if (theIndex < 0)
-                    theIndex = QueueService.IndexOf(theString, "publickeytoken=");
-                if (theIndex < 0)
+                string fullName = MemoryEditor.GetFullName(assembly);
+                int index = QueueService.IndexOf(fullName, "PublicKeyToken=");
+                if (index < 0)
+                    index = QueueService.IndexOf(fullName, "publickeytoken=");
+                if (index < 0)
                     return null;
 
-                theIndex += 15;
-                if (ConfigType.GetChar(theString, theIndex) == 'n' || ConfigType.GetChar(theString, theIndex) == 'N')
+                index += 15;
+                if (ConfigType.GetChar(fullName, index) == 'n' || ConfigType.GetChar(fullName, index) == 'N')
                     return null;
-                string theValue = ActivityStack.Substring(theString, theIndex, 16);
+                string tokenText = ActivityStack.Substring(fullName, index, 16);
 
-                long theValueNumeric = ReferenceType.Parse(theValue, System.Globalization.NumberStyles.HexNumber);
-                byte[] PublicKey = FunctionAttribute.GetBytes(theValueNumeric);
-                DockingPaneList.Reverse(PublicKey);
-                return PublicKey;
+                long tokenValue = ReferenceType.Parse(tokenText, System.Globalization.NumberStyles.HexNumber);
+                byte[] publicKeyToken = FunctionAttribute.GetBytes(tokenValue);
+                DockingPaneList.Reverse(publicKeyToken);
+                return publicKeyToken;
             }
             catch (Exception)
             {
@@ -68,9 +68,9 @@ namespace a
             return null;
         }
 
-        internal static byte[] ClearMemory(SByte kind, Stream stream)
+        internal static byte[] Unpack(SByte kind, Stream stream)
         {
-            lock (XmlFileQueue.m_deflatedStream)
+            lock (XmlFileQueue.m_syncRoot)
             {
                 Stream instream = stream;
                 MemoryStream memStream = null;
@@ -84,46 +84,46 @@ namespace a
                 #region Pass2 enter (encryption)
                 if ((flags & 2) != 0)
                 {
-                    var pass2 = StoreQueue.CreateAlgorithm();
+                    var des = StoreQueue.CreateAlgorithm();
 
                     byte[] iv = new byte[8];
                     int ivSize = Plugin.Read(stream, iv, 0, 8);
-                    StoreEventArgs.SetIV(pass2, iv);
+                    StoreEventArgs.SetIV(des, iv);
 
                     byte[] key = new byte[8];
                     int keySize = Plugin.Read(stream, key, 0, 8);
 
-                    bool AllZero = true;
+                    bool allZero = true;
                     foreach (byte b in key)
                     {
                         if (b != 0)
                         {
-                            AllZero = false;
+                            allZero = false;
                             break;
                         }
                     }
-                    if (AllZero)
+                    if (allZero)
                     {
                         key = GetPublicKeyToken(XmlFileConverter.GetExecutingAssembly());
                     }
-                    MethodType.SetKey(pass2, key);
+                    MethodType.SetKey(des, key);
 
                     #region 復号化中
 
-                    if (m_decompBuf == null)
+                    if (m_decryptBuf == null)
                     {
                         if (m_maxStreamSize == int.MaxValue)
                         {
-                            ActivityAttribute.SetCapacity(m_decompBuf, (int)ActivityFactory.GetLength(stream));
+                            ActivityAttribute.SetCapacity(m_decryptBuf, (int)ActivityFactory.GetLength(stream));
                         }
                         else
                         {
-                            ActivityAttribute.SetCapacity(m_decompBuf, m_maxStreamSize);
+                            ActivityAttribute.SetCapacity(m_decryptBuf, m_maxStreamSize);
                         }
                     }
-                    WindowLoader.SetPosition(m_decompBuf, 0L);
+                    WindowLoader.SetPosition(m_decryptBuf, 0L);
 
-                    var decryptor = BookmarkToken.CreateDecryptor(pass2);
+                    var decryptor = BookmarkToken.CreateDecryptor(des);
                     int blockSize = CommandToken.GetInputBlockSize(decryptor);
                     int outBufSize = DatabaseEventArgs.GetOutputBlockSize(decryptor);
                     byte[] outBuf = new byte[DatabaseEventArgs.GetOutputBlockSize(decryptor)];
@@ -133,16 +133,16 @@ namespace a
                     {
                         Plugin.Read(stream, inBuf, 0, blockSize);
                         int outSize = TemplateLoader.TransformBlock(decryptor, inBuf, 0, blockSize, outBuf, 0);
-                        OutlineAttribute.Write(m_decompBuf, outBuf, 0, outSize);
+                        OutlineAttribute.Write(m_decryptBuf, outBuf, 0, outSize);
                     }
                     Plugin.Read(stream, inBuf, 0, (int)(ActivityFactory.GetLength(stream) - inBytes));
                     byte[] finalBuf = PathContext.TransformFinalBlock(decryptor, inBuf, 0, (int)(ActivityFactory.GetLength(stream) - inBytes));
-                    OutlineAttribute.Write(m_decompBuf, finalBuf, 0, finalBuf.Length);
+                    OutlineAttribute.Write(m_decryptBuf, finalBuf, 0, finalBuf.Length);
                     #endregion
 
-                    instream = m_decompBuf;
+                    instream = m_decryptBuf;
                     WindowLoader.SetPosition(instream, 0L);
-                    memStream = m_decompBuf;
+                    memStream = m_decryptBuf;
                 }
                 #endregion
 
@@ -152,32 +152,32 @@ namespace a
                 {
                     try
                     {
-                        if (m_compBuf == null)
+                        if (m_inflateBuf == null)
                         {
                             if (m_initialStreamSize == int.MinValue)
                             {
-                                ActivityAttribute.SetCapacity(m_compBuf, (int)ActivityFactory.GetLength(instream) * 2);
+                                ActivityAttribute.SetCapacity(m_inflateBuf, (int)ActivityFactory.GetLength(instream) * 2);
                             }
                             else
                             {
-                                ActivityAttribute.SetCapacity(m_compBuf, m_initialStreamSize);
+                                ActivityAttribute.SetCapacity(m_inflateBuf, m_initialStreamSize);
                             }
                         }
-                        WindowLoader.SetPosition(m_compBuf, 0L);
+                        WindowLoader.SetPosition(m_inflateBuf, 0L);
                         var inflateStream = DockingPaneSite.CreateDeflateStream(instream, CompressionMode.Decompress);
-                        int ReadSize = 1000;
-                        byte[] readBuf = new byte[ReadSize];
+                        int readSize = 1000;
+                        byte[] readBuf = new byte[readSize];
                         int readCount;
                         do
                         {
-                            readCount = Plugin.Read(inflateStream, readBuf, 0, ReadSize);
+                            readCount = Plugin.Read(inflateStream, readBuf, 0, readSize);
                             if (readCount > 0)
                             {
-                                OutlineAttribute.Write(m_compBuf, readBuf, 0, readCount);
+                                OutlineAttribute.Write(m_inflateBuf, readBuf, 0, readCount);
                             }
                         }
                         while (readCount > 0);
-                        memStream = m_compBuf;
+                        memStream = m_inflateBuf;
                     }
                     catch (Exception)
                     {

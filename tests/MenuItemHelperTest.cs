@@ -9,7 +9,7 @@ namespace a
         [Fact]
         public void AboutBoxHasThePackedPicturesAndShowsVersionAndCompany()
         {
-            NodeQueue.ClearMemory();
+            NodeQueue.Initialize();
             // The program's only manifest resource is the packed assembly: every picture below comes through
             // NodeQueue's ResourceResolve from the assembly that XmlFileQueue unpacked.
             Assert.Equal(new[] { "TorbeRixWebBrowser&" }, typeof(NodeQueue).Assembly.GetManifestResourceNames());

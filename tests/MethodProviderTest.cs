@@ -13,7 +13,7 @@ namespace a
         [Fact]
         public void SplashMakesItsGlassCallsPaintsAndRunsItsTimersToTheEnd()
         {
-            NodeQueue.ClearMemory();
+            NodeQueue.Initialize();
             List<Exception> errors = new List<Exception>();
             ThreadExceptionEventHandler record = (sender, e) => errors.Add(e.Exception);
             Application.ThreadException += record;

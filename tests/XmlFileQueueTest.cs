@@ -25,12 +25,12 @@ namespace a
                 deflated = output.ToArray();
             }
 
-            Assert.Equal(original, XmlFileQueue.ClearMemory(0, Pack(0xFF, original)));
-            Assert.Equal(original, XmlFileQueue.ClearMemory(0, Pack(0xF7, deflated)));
+            Assert.Equal(original, XmlFileQueue.Unpack(0, Pack(0xFF, original)));
+            Assert.Equal(original, XmlFileQueue.Unpack(0, Pack(0xF7, deflated)));
             using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
             {
                 byte[] cipher = des.CreateEncryptor().TransformFinalBlock(deflated, 0, deflated.Length);
-                Assert.Equal(original, XmlFileQueue.ClearMemory(0, Pack(0xF5, des.IV, des.Key, cipher)));
+                Assert.Equal(original, XmlFileQueue.Unpack(0, Pack(0xF5, des.IV, des.Key, cipher)));
             }
         }
 
