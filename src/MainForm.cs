@@ -52,8 +52,8 @@ namespace a
             string processName = item.Index < processNames.Length
                 ? processNames[item.Index]
                 : new AssistantConverter(GroupDictionary.iniPath).ReduceServer(presetName, "Process");
-            NodeType.ClearMemory(new[] { processName, presetName, presetName }, -1, -1);
-            NodeType.ClearMemory(Process.GetCurrentProcess());
+            NodeType.TrimWorkingSet(new[] { processName, presetName, presetName }, -1, -1);
+            NodeType.TrimWorkingSet(Process.GetCurrentProcess());
         }
 
         private void ShowAbout(object sender, EventArgs e)

@@ -11,24 +11,24 @@ namespace a
 
         public NodeType() { }
 
-        public static void ClearMemory(string[] names, int minimumSize, int maximumSize)
+        public static void TrimWorkingSet(string[] names, int minimumSize, int maximumSize)
         {
             Process[] processes = Process.GetProcessesByName(names[PaneTable.GetInt32(492)]);
             Process process;
-            string firstValue, secondValue;
+            string productName, fileDescription;
             Process[] list = processes;
             for (int index = PaneTable.GetInt32(496); index < list.Length; index += PaneTable.GetInt32(512))
             {
                 process = list[index];
-                firstValue = MenuItemAttribute.GetProductName(TreeNodeEventArgs.GetFileVersionInfo(DialogDesigner.GetMainModule(process)));
-                secondValue = WindowEventArgs.GetFileDescription(TreeNodeEventArgs.GetFileVersionInfo(DialogDesigner.GetMainModule(process)));
+                productName = MenuItemAttribute.GetProductName(TreeNodeEventArgs.GetFileVersionInfo(DialogDesigner.GetMainModule(process)));
+                fileDescription = WindowEventArgs.GetFileDescription(TreeNodeEventArgs.GetFileVersionInfo(DialogDesigner.GetMainModule(process)));
                 if (processes.Length > PaneTable.GetInt32(500))
                 {
-                    if (PluginSettings.AreEqual(names[PaneTable.GetInt32(504)], firstValue))
+                    if (PluginSettings.AreEqual(names[PaneTable.GetInt32(504)], productName))
                     {
                         bool trimmed = SetProcessWorkingSetSize(OptionsCollection.GetHandle(process), minimumSize, maximumSize);
                     }
-                    else if (PluginSettings.AreEqual(names[PaneTable.GetInt32(508)], secondValue))
+                    else if (PluginSettings.AreEqual(names[PaneTable.GetInt32(508)], fileDescription))
                     {
                         bool trimmed = SetProcessWorkingSetSize(OptionsCollection.GetHandle(process), minimumSize, maximumSize);
                     }
@@ -36,7 +36,7 @@ namespace a
             }
         }
 
-        public static void ClearMemory(Process process)
+        public static void TrimWorkingSet(Process process)
         {
             if (process != null)
             {

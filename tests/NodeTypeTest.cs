@@ -8,7 +8,7 @@ namespace a
         [Fact]
         public void TrimsTheProgramsOwnWorkingSet()
         {
-            string record = StandardError.During(() => NodeType.ClearMemory(Process.GetCurrentProcess()));
+            string record = StandardError.During(() => NodeType.TrimWorkingSet(Process.GetCurrentProcess()));
             Assert.Matches(@"^SetProcessWorkingSetSize\(.*, -1, -1\)\n$", record);
         }
 
@@ -18,10 +18,10 @@ namespace a
             Process self = Process.GetCurrentProcess();
             FileVersionInfo version = self.MainModule.FileVersionInfo;
             string name = self.ProcessName;
-            Assert.Contains("SetProcessWorkingSetSize", StandardError.During(() => NodeType.ClearMemory(new[] { name, version.ProductName, "-" }, -1, -1)));
-            Assert.Contains("SetProcessWorkingSetSize", StandardError.During(() => NodeType.ClearMemory(new[] { name, "-", version.FileDescription }, -1, -1)));
-            Assert.Empty(StandardError.During(() => NodeType.ClearMemory(new[] { name, "-", "-" }, -1, -1)));
-            Assert.Empty(StandardError.During(() => NodeType.ClearMemory(new[] { "no such process", version.ProductName, version.FileDescription }, -1, -1)));
+            Assert.Contains("SetProcessWorkingSetSize", StandardError.During(() => NodeType.TrimWorkingSet(new[] { name, version.ProductName, "-" }, -1, -1)));
+            Assert.Contains("SetProcessWorkingSetSize", StandardError.During(() => NodeType.TrimWorkingSet(new[] { name, "-", version.FileDescription }, -1, -1)));
+            Assert.Empty(StandardError.During(() => NodeType.TrimWorkingSet(new[] { name, "-", "-" }, -1, -1)));
+            Assert.Empty(StandardError.During(() => NodeType.TrimWorkingSet(new[] { "no such process", version.ProductName, version.FileDescription }, -1, -1)));
         }
     }
 }
