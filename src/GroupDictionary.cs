@@ -45,7 +45,7 @@ namespace a
             }
         }
 
-        public static void ReduceServer(ListView listView)
+        public static void LoadPresets(ListView listView)
         {
             AddPresetItems(listView);
             DockingPaneCollection.Sleep(PaneTable.GetInt32(536));

@@ -37,7 +37,7 @@ namespace a
             MaximizeBox = false;
             StartPosition = FormStartPosition.CenterScreen;
             Text = Application.ProductName;
-            Load += (sender, e) => GroupDictionary.ReduceServer(presetList);
+            Load += (sender, e) => GroupDictionary.LoadPresets(presetList);
         }
 
         private void Optimize(object sender, EventArgs e)

@@ -11,7 +11,7 @@ namespace a
             Presets.WriteIni("[My Browser]\r\nProcess=mybrowser\r\n\r\n[Other]\r\nProcess=other\r\n");
             using (ListView list = new ListView())
             {
-                GroupDictionary.ReduceServer(list);
+                GroupDictionary.LoadPresets(list);
                 Assert.Equal(11, list.Items.Count);
                 Assert.Equal("1 Google Chrome", list.Items[0].Text + " " + list.Items[0].SubItems[1].Text);
                 Assert.Equal("9 Waterfox", list.Items[8].Text + " " + list.Items[8].SubItems[1].Text);
