@@ -27,63 +27,65 @@ namespace a
             iniPath = path;
         }
 
-        [System.Runtime.CompilerServices.SpecialName]
-        public string ClearMemory()
+        public string Path
         {
-            return iniPath;
-        }
-
-        [System.Runtime.CompilerServices.SpecialName]
-        public void ClearMemory(string value)
-        {
-            iniPath = value;
-        }
-
-        [System.Runtime.CompilerServices.SpecialName]
-        public int ReduceServer()
-        {
-            return bufferSize;
-        }
-
-        [System.Runtime.CompilerServices.SpecialName]
-        public void ClearMemory(int value)
-        {
-            if (value > PaneTable.GetInt32(452))
+            get
             {
-                bufferSize = PaneTable.GetInt32(456);
-                return;
+                return iniPath;
             }
 
-            if (value < PaneTable.GetInt32(460))
+            set
             {
-                bufferSize = PaneTable.GetInt32(464);
-                return;
+                iniPath = value;
             }
-
-            bufferSize = value;
         }
 
-        public string ReduceServer(string section, string key, string defaultValue)
+        public int BufferSize
+        {
+            get
+            {
+                return bufferSize;
+            }
+
+            set
+            {
+                if (value > PaneTable.GetInt32(452))
+                {
+                    bufferSize = PaneTable.GetInt32(456);
+                    return;
+                }
+
+                if (value < PaneTable.GetInt32(460))
+                {
+                    bufferSize = PaneTable.GetInt32(464);
+                    return;
+                }
+
+                bufferSize = value;
+            }
+        }
+
+        public string Read(string section, string key, string defaultValue)
         {
             return ReadValue(section, key, defaultValue);
         }
 
-        public string ReduceServer(string section, string key)
+        public string Read(string section, string key)
         {
             return ReadValue(section, key, "");
         }
 
-        public void dp(string section, string key, string value)
+        public void Write(string section, string key, string value)
         {
             WritePrivateProfileString(section, key, value, iniPath);
         }
 
-        public void ClearMemory(string section, string key)
+        public void DeleteKey(string section, string key)
         {
             int result = WritePrivateProfileString(section, key, null, iniPath);
         }
 
-        public void ClearMemory(string section, ref Array keys)
+        public void GetKeys(string section, ref Array keys)
         {
             ref Array target = ref keys;
             string text = ReadValue(section, null, null);
@@ -91,7 +93,7 @@ namespace a
             target = text.Split(separators);
         }
 
-        public void ClearMemory(ref Array sections)
+        public void GetSections(ref Array sections)
         {
             ref Array target = ref sections;
             string text = ReadValue(null, null, null);
@@ -99,7 +101,7 @@ namespace a
             target = text.Split(separators);
         }
 
-        public void BuildIcon(string section)
+        public void DeleteSection(string section)
         {
             int result = WritePrivateProfileString(section, null, null, iniPath);
         }

@@ -51,7 +51,7 @@ namespace a
             string presetName = item.SubItems[1].Text;
             string processName = item.Index < processNames.Length
                 ? processNames[item.Index]
-                : new AssistantConverter(GroupDictionary.iniPath).ReduceServer(presetName, "Process");
+                : new AssistantConverter(GroupDictionary.iniPath).Read(presetName, "Process");
             NodeType.TrimWorkingSet(new[] { processName, presetName, presetName }, -1, -1);
             NodeType.TrimWorkingSet(Process.GetCurrentProcess());
         }
