@@ -72,7 +72,7 @@ namespace a
             return PaneTable.GetInt32(408) != 0;
         }
 
-        public void ClearMemory(Graphics graphics, Rectangle bounds)
+        public void DrawGlass(Graphics graphics, Rectangle bounds)
         {
             RECT rect;
             rect = default(RECT);

@@ -9,91 +9,91 @@ namespace a
 
     public sealed class MethodProvider : Form
     {
-        public struct DeviceSettings
+        public struct MARGINS
         
         {
         
-        public int filter;
-        public int categoryList;
-        public int captionSet;
-        public int uriID;
+        public int cxLeftWidth;
+        public int cxRightWidth;
+        public int cyTopHeight;
+        public int cyBottomHeight;
         }
 
-        [DllImport("dwmapi.dll", EntryPoint = "DwmExtendFrameIntoClientArea")]
-        public static extern int ClearMemory(
-        IntPtr p0,
-        ref DeviceSettings p1);
+        [DllImport("dwmapi.dll")]
+        public static extern int DwmExtendFrameIntoClientArea(
+        IntPtr window,
+        ref MARGINS margins);
 
-        [DllImport("dwmapi.dll", EntryPoint = "DwmIsCompositionEnabled")]
-        public static extern int ClearMemory(
-        ref int p0);
-        int filter;
+        [DllImport("dwmapi.dll")]
+        public static extern int DwmIsCompositionEnabled(
+        ref int enabled);
+        int compositionEnabled;
         private System.ComponentModel.IContainer components;
         private ProgressBar progressBar;
         private System.Windows.Forms.Timer progressTimer;
         private System.Windows.Forms.Timer opacityTimer;
         private Panel panel;
-        private System.Windows.Forms.PictureBox firstPictureBox;
-        private System.Windows.Forms.PictureBox secondPictureBox;
+        private System.Windows.Forms.PictureBox iconPicture;
+        private System.Windows.Forms.PictureBox logoPicture;
 
         public MethodProvider()
         {
             try
             {
-                ReduceServer();
+                InitializeComponent();
                 MenuItemConverter.SetIcon(this, SelectionStack.LoadIcon());
-                DockingPaneSet.SetImage(firstPictureBox, ProjectSettings.LoadLogo());
+                DockingPaneSet.SetImage(iconPicture, ProjectSettings.LoadLogo());
                 
-                DialogLayout.SetBackgroundImage(secondPictureBox, ToolboxEditor.LoadBackground());
+                DialogLayout.SetBackgroundImage(logoPicture, ToolboxEditor.LoadBackground());
                 
-                ClearMemory();
+                ExtendGlass();
             }
             catch (Exception)
             {
             }
         }
 
-        private void ClearMemory()
+        private void ExtendGlass()
         {
             try
             {
                 if (DirectoryStream.GetMajor(LineManager.GetVersion(DatabaseLayout.GetOSVersion())) >= PaneTable.GetInt32(2364))
                 {
-                    filter = PaneTable.GetInt32(2368);
+                    compositionEnabled = PaneTable.GetInt32(2368);
                     
-                    DeviceSettings l = new DeviceSettings();
-                    l.uriID = PaneTable.GetInt32(2372);
-                    l.filter = PaneTable.GetInt32(2376);
-                    l.categoryList = PaneTable.GetInt32(2380);
-                    l.captionSet = ControlService.GetHeight(this);
-                    int result = ClearMemory(ref filter);
-                    if (filter > PaneTable.GetInt32(2384))
+                    MARGINS margins = new MARGINS();
+                    margins.cyBottomHeight = PaneTable.GetInt32(2372);
+                    margins.cxLeftWidth = PaneTable.GetInt32(2376);
+                    margins.cxRightWidth = PaneTable.GetInt32(2380);
+                    margins.cyTopHeight = ControlService.GetHeight(this);
+                    int result = DwmIsCompositionEnabled(ref compositionEnabled);
+                    if (compositionEnabled > PaneTable.GetInt32(2384))
                     {
-                        ClearMemory(DirectoryManager.GetHandle(this), ref l);
+                        DwmExtendFrameIntoClientArea(DirectoryManager.GetHandle(this), ref margins);
                     }
                 }
                 
-                SelectionScope.AddPaint(this, new PaintEventHandler(ClearMemory));
+                SelectionScope.AddPaint(this, new PaintEventHandler(MethodProvider_Paint));
             }
             catch (Exception)
             {
             }
         }
 
-        private void ClearMemory(object sender, EventArgs e)
+        private void MethodProvider_Load(object sender, EventArgs e)
         {
             ViewDesigner.SetOpacity(this, PaneTable.GetDouble(2388));
         }
 
-        private void ClearMemory(object sender, PaintEventArgs e)
+        private void MethodProvider_Paint(object sender, PaintEventArgs e)
         {
-            BookmarkSite executive = new BookmarkSite();
-            executive.ClearMemory(
+            BookmarkSite glass = new BookmarkSite();
+            glass.DrawGlass(
             QueueEventArgs.GetGraphics(e), ProjectList.GetClientRectangle(this));
         }
         #region ステータスバー
 
-        private void ReduceServer(object sender, EventArgs e)
+        private void ProgressTimer_Tick(object sender, EventArgs e)
         {
             try
             {
@@ -109,7 +109,7 @@ namespace a
             }
         }
 
-        private void BuildIcon(object sender, EventArgs e)
+        private void OpacityTimer_Tick(object sender, EventArgs e)
         {
             ViewDesigner.SetOpacity(this, MethodToken.GetOpacity(this) + PaneTable.GetDouble(2408));
             DirectoryHelper.SetEnabled(progressTimer, PaneTable.GetInt32(2416) != 0);
@@ -127,18 +127,18 @@ namespace a
             base.Dispose(disposing);
         }
 
-        private void ReduceServer()
+        private void InitializeComponent()
         {
             components = ProjectToken.CreateContainer();
             progressBar = StubProvider.CreateProgressBar();
             progressTimer = AspectDictionary.CreateTimer(components);
             opacityTimer = AspectDictionary.CreateTimer(components);
             panel = NetworkStack.CreatePanel();
-            firstPictureBox = ActivityStream.CreatePictureBox();
-            secondPictureBox = ActivityStream.CreatePictureBox();
+            iconPicture = ActivityStream.CreatePictureBox();
+            logoPicture = ActivityStream.CreatePictureBox();
             PictureInvoker.SuspendLayout(panel);
-            GroupTable.BeginInit(firstPictureBox);
-            GroupTable.BeginInit(secondPictureBox);
+            GroupTable.BeginInit(iconPicture);
+            GroupTable.BeginInit(logoPicture);
             PictureInvoker.SuspendLayout(this);
 
 
@@ -149,16 +149,16 @@ namespace a
             PageInfo.SetTabIndex(progressBar, PaneTable.GetInt32(2436));
 
             PackageHelper.SetInterval(progressTimer, PaneTable.GetInt32(2440));
-            ToolbarLoader.AddTick(progressTimer, new System.EventHandler(ReduceServer));
+            ToolbarLoader.AddTick(progressTimer, new System.EventHandler(ProgressTimer_Tick));
             DirectoryHelper.SetEnabled(opacityTimer, PaneTable.GetInt32(2444) != 0);
 
             PackageHelper.SetInterval(opacityTimer, PaneTable.GetInt32(2448));
-            ToolbarLoader.AddTick(opacityTimer, new System.EventHandler(BuildIcon));
+            ToolbarLoader.AddTick(opacityTimer, new System.EventHandler(OpacityTimer_Tick));
 
             SymbolInvoker.SetBackgroundImage(panel, ComponentEditor.LoadPanelBackground());
             ReferenceStack.SetBackgroundImageLayout(panel, (System.Windows.Forms.ImageLayout)PaneTable.GetInt32(2452));
-            ProjectDictionary.Add(IconConverter.GetControls(panel), firstPictureBox);
-            ProjectDictionary.Add(IconConverter.GetControls(panel), secondPictureBox);
+            ProjectDictionary.Add(IconConverter.GetControls(panel), iconPicture);
+            ProjectDictionary.Add(IconConverter.GetControls(panel), logoPicture);
             ServerConverter.SetDock(panel, (System.Windows.Forms.DockStyle)PaneTable.GetInt32(2456));
 
             NetworkSerializer.SetLocation(panel, new System.Drawing.Point(PaneTable.GetInt32(2460), PaneTable.GetInt32(2464)));
@@ -166,18 +166,18 @@ namespace a
             DomainConverter.SetSize(panel, new System.Drawing.Size(PaneTable.GetInt32(2468), PaneTable.GetInt32(2472)));
             PageInfo.SetTabIndex(panel, PaneTable.GetInt32(2476));
 
-            NetworkSerializer.SetLocation(firstPictureBox, new System.Drawing.Point(PaneTable.GetInt32(2480), PaneTable.GetInt32(2484)));
-            EmulatorService.SetName(firstPictureBox, DomainScope.GetString(305));
-            DomainConverter.SetSize(firstPictureBox, new System.Drawing.Size(PaneTable.GetInt32(2488), PaneTable.GetInt32(2492)));
-            VectorStack.SetTabIndex(firstPictureBox, PaneTable.GetInt32(2496));
-            ContextService.SetTabStop(firstPictureBox, PaneTable.GetInt32(2500) != 0);
+            NetworkSerializer.SetLocation(iconPicture, new System.Drawing.Point(PaneTable.GetInt32(2480), PaneTable.GetInt32(2484)));
+            EmulatorService.SetName(iconPicture, DomainScope.GetString(305));
+            DomainConverter.SetSize(iconPicture, new System.Drawing.Size(PaneTable.GetInt32(2488), PaneTable.GetInt32(2492)));
+            VectorStack.SetTabIndex(iconPicture, PaneTable.GetInt32(2496));
+            ContextService.SetTabStop(iconPicture, PaneTable.GetInt32(2500) != 0);
 
-            FileDictionary.SetBackColor(secondPictureBox, ClientSerializer.GetTransparent());
-            NetworkSerializer.SetLocation(secondPictureBox, new System.Drawing.Point(PaneTable.GetInt32(2504), PaneTable.GetInt32(2508)));
-            EmulatorService.SetName(secondPictureBox, DomainScope.GetString(328));
-            DomainConverter.SetSize(secondPictureBox, new System.Drawing.Size(PaneTable.GetInt32(2512), PaneTable.GetInt32(2516)));
-            VectorStack.SetTabIndex(secondPictureBox, PaneTable.GetInt32(2520));
-            ContextService.SetTabStop(secondPictureBox, PaneTable.GetInt32(2524) != 0);
+            FileDictionary.SetBackColor(logoPicture, ClientSerializer.GetTransparent());
+            NetworkSerializer.SetLocation(logoPicture, new System.Drawing.Point(PaneTable.GetInt32(2504), PaneTable.GetInt32(2508)));
+            EmulatorService.SetName(logoPicture, DomainScope.GetString(328));
+            DomainConverter.SetSize(logoPicture, new System.Drawing.Size(PaneTable.GetInt32(2512), PaneTable.GetInt32(2516)));
+            VectorStack.SetTabIndex(logoPicture, PaneTable.GetInt32(2520));
+            ContextService.SetTabStop(logoPicture, PaneTable.GetInt32(2524) != 0);
 
             ToolboxInfo.SetAutoScaleDimensions(this, new System.Drawing.SizeF(PaneTable.GetSingle(2528), PaneTable.GetSingle(2532)));
             ConditionQueue.SetAutoScaleMode(this, (System.Windows.Forms.AutoScaleMode)PaneTable.GetInt32(2536));
@@ -199,11 +199,11 @@ namespace a
             ImageList.SetStartPosition(this, (System.Windows.Forms.FormStartPosition)PaneTable.GetInt32(2592));
             
             StubSite.SetTopMost(this, PaneTable.GetInt32(2596) != 0);
-            AddinHelper.AddLoad(this, new System.EventHandler(ClearMemory));
-            SelectionScope.AddPaint(this, new PaintEventHandler(ClearMemory));
+            AddinHelper.AddLoad(this, new System.EventHandler(MethodProvider_Load));
+            SelectionScope.AddPaint(this, new PaintEventHandler(MethodProvider_Paint));
             ControlConverter.ResumeLayout(panel, PaneTable.GetInt32(2600) != 0);
-            AssistantEditor.EndInit(firstPictureBox);
-            AssistantEditor.EndInit(secondPictureBox);
+            AssistantEditor.EndInit(iconPicture);
+            AssistantEditor.EndInit(logoPicture);
             ControlConverter.ResumeLayout(this, PaneTable.GetInt32(2604) != 0);
         }
     }

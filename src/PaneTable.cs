@@ -42,7 +42,7 @@ namespace a
             { 2396, 2 }, { 2400, 100 }, { 2404, 0 }, { 2416, 1 },
             // progressBar, progressTimer, opacityTimer (starts enabled)
             { 2420, 0 }, { 2424, 226 }, { 2428, 400 }, { 2432, 14 }, { 2436, 1 }, { 2440, 30 }, { 2444, 1 }, { 2448, 50 },
-            // panel (ImageLayout.Stretch, DockStyle.Top), firstPictureBox, secondPictureBox
+            // panel (ImageLayout.Stretch, DockStyle.Top), iconPicture, logoPicture
             { 2452, 3 }, { 2456, 1 }, { 2460, 0 }, { 2464, 0 }, { 2468, 400 }, { 2472, 226 }, { 2476, 0 },
             { 2480, 24 }, { 2484, 24 }, { 2488, 64 }, { 2492, 64 }, { 2496, 0 }, { 2500, 0 },
             { 2504, 104 }, { 2508, 24 }, { 2512, 272 }, { 2516, 178 }, { 2520, 1 }, { 2524, 0 },

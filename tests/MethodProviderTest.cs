@@ -23,10 +23,10 @@ namespace a
                 {
                     int paints = 0;
                     splash.Paint += (sender, e) => paints++;
-                    Assert.Equal(1, Private.Field<int>(splash, "filter"));
+                    Assert.Equal(1, Private.Field<int>(splash, "compositionEnabled"));
                     Assert.Equal(new Size(32, 32), splash.Icon.Size);
-                    Assert.NotNull(Private.Field<PictureBox>(splash, "firstPictureBox").Image);
-                    Assert.NotNull(Private.Field<PictureBox>(splash, "secondPictureBox").BackgroundImage);
+                    Assert.NotNull(Private.Field<PictureBox>(splash, "iconPicture").Image);
+                    Assert.NotNull(Private.Field<PictureBox>(splash, "logoPicture").BackgroundImage);
                     Assert.NotNull(Private.Field<Panel>(splash, "panel").BackgroundImage);
 
                     splash.Show();
