@@ -82,39 +82,35 @@ namespace a
 
         public void DeleteKey(string section, string key)
         {
-            int result = WritePrivateProfileString(section, key, null, iniPath);
+            WritePrivateProfileString(section, key, null, iniPath);
         }
 
         public void GetKeys(string section, ref Array keys)
         {
-            ref Array target = ref keys;
             string text = ReadValue(section, null, null);
             char[] separators = new char[PaneTable.GetInt32(468)];
-            target = text.Split(separators);
+            keys = text.Split(separators);
         }
 
         public void GetSections(ref Array sections)
         {
-            ref Array target = ref sections;
             string text = ReadValue(null, null, null);
             char[] separators = new char[PaneTable.GetInt32(472)];
-            target = text.Split(separators);
+            sections = text.Split(separators);
         }
 
         public void DeleteSection(string section)
         {
-            int result = WritePrivateProfileString(section, null, null, iniPath);
+            WritePrivateProfileString(section, null, null, iniPath);
         }
 
         private string ReadValue(string section, string key, string defaultValue)
         {
-            string value = defaultValue;
             byte[] buffer = new byte[bufferSize];
             int length = GetPrivateProfileString(section, key, defaultValue, buffer, bufferSize, iniPath);
             string text = Encoding.GetEncoding(PaneTable.GetInt32(476)).GetString(buffer, PaneTable.GetInt32(480), length);
             char[] trimChars = new char[PaneTable.GetInt32(484)];
-            value = text.TrimEnd(trimChars);
-            return value;
+            return text.TrimEnd(trimChars);
         }
     }
 }

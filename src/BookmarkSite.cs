@@ -74,8 +74,7 @@ namespace a
 
         public void DrawGlass(Graphics graphics, Rectangle bounds)
         {
-            RECT rect;
-            rect = default(RECT);
+            RECT rect = default(RECT);
             rect.left = bounds.Left;
             rect.right = bounds.Right;
             rect.top = bounds.Top;
@@ -84,8 +83,7 @@ namespace a
             IntPtr memoryDc = CreateCompatibleDC(hdc);
             IntPtr bitmap;
             IntPtr oldBitmap = IntPtr.Zero;
-            BITMAPINFO bitmapInfo;
-            bitmapInfo = default(BITMAPINFO);
+            BITMAPINFO bitmapInfo = default(BITMAPINFO);
             bitmapInfo.bmiHeader.biHeight = -(rect.bottom - rect.top);
             bitmapInfo.bmiHeader.biWidth = rect.right - rect.left;
             bitmapInfo.bmiHeader.biPlanes = (short)PaneTable.GetInt32(412);
@@ -99,12 +97,12 @@ namespace a
                 if (!(bitmap.Equals(IntPtr.Zero)))
                 {
                     oldBitmap = SelectObject(memoryDc, bitmap);
-                    bool copied = BitBlt(hdc, rect.left, rect.top, rect.right - rect.left, rect.bottom - rect.top, memoryDc, PaneTable.GetInt32(436), PaneTable.GetInt32(440), (uint)PaneTable.GetInt32(444));
+                    BitBlt(hdc, rect.left, rect.top, rect.right - rect.left, rect.bottom - rect.top, memoryDc, PaneTable.GetInt32(436), PaneTable.GetInt32(440), (uint)PaneTable.GetInt32(444));
                 }
 
-                IntPtr previous = SelectObject(memoryDc, oldBitmap);
-                bool deleted = DeleteObject(bitmap);
-                int released = ReleaseDC(memoryDc, PaneTable.GetInt32(448));
+                SelectObject(memoryDc, oldBitmap);
+                DeleteObject(bitmap);
+                ReleaseDC(memoryDc, PaneTable.GetInt32(448));
                 DeleteDC(memoryDc);
             }
 

@@ -34,14 +34,13 @@ namespace a
             string name;
             int number;
             ListViewItem item;
-            string[] names = presetNames;
-            for (int index = PaneTable.GetInt32(524); index < names.Length; index += PaneTable.GetInt32(532))
+            for (int index = PaneTable.GetInt32(524); index < presetNames.Length; index += PaneTable.GetInt32(532))
             {
-                name = names[index];
+                name = presetNames[index];
                 number = DialogHelper.GetCount(ToolboxManager.GetItems(listView)) + PaneTable.GetInt32(528);
                 item = LineToken.CreateListViewItem(PartitionInvoker.ConvertToString(ref number));
-                ListViewItem.ListViewSubItem subItem = FunctionLoader.Add(ConnectionEventArgs.GetSubItems(item), name);
-                ListViewItem added = BookmarkList.Add(ToolboxManager.GetItems(listView), item);
+                FunctionLoader.Add(ConnectionEventArgs.GetSubItems(item), name);
+                BookmarkList.Add(ToolboxManager.GetItems(listView), item);
             }
         }
 
@@ -50,25 +49,23 @@ namespace a
             AddPresetItems(listView);
             DockingPaneCollection.Sleep(PaneTable.GetInt32(536));
             byte[] buffer = new byte[PaneTable.GetInt32(540)];
-            int length = GetPrivateProfileSectionNamesA(buffer, buffer.Length, iniPath);
-            string decoded = BuilderType.GetString(PictureTable.GetDefaultEncoding(), buffer);
-            string text = decoded;
+            GetPrivateProfileSectionNamesA(buffer, buffer.Length, iniPath);
+            string text = BuilderType.GetString(PictureTable.GetDefaultEncoding(), buffer);
             string[] sections;
             string section;
             int number;
             ListViewItem item;
             char[] separators = new char[PaneTable.GetInt32(544)];
             sections = text.Split(separators);
-            string[] list = sections;
-            for (int index = PaneTable.GetInt32(548); index < list.Length; index += PaneTable.GetInt32(556))
+            for (int index = PaneTable.GetInt32(548); index < sections.Length; index += PaneTable.GetInt32(556))
             {
-                section = list[index];
+                section = sections[index];
                 if (IconContext.AreNotEqual(section, string.Empty))
                 {
                     number = DialogHelper.GetCount(ToolboxManager.GetItems(listView)) + PaneTable.GetInt32(552);
                     item = LineToken.CreateListViewItem(PartitionInvoker.ConvertToString(ref number));
-                    ListViewItem.ListViewSubItem subItem = FunctionLoader.Add(ConnectionEventArgs.GetSubItems(item), section);
-                    ListViewItem added = BookmarkList.Add(ToolboxManager.GetItems(listView), item);
+                    FunctionLoader.Add(ConnectionEventArgs.GetSubItems(item), section);
+                    BookmarkList.Add(ToolboxManager.GetItems(listView), item);
                 }
             }
         }

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -26,12 +25,12 @@ namespace a
 
             this.InitializeComponent();
             MenuItemConverter.SetIcon(
-                this, /* target */
+                this,
                 SelectionStack.LoadIcon()
             );
 
             DialogLayout.SetBackgroundImage(
-                this.badgePicture, /* target */
+                this.badgePicture,
                 ImageHelper.LoadBadge()
             );
         }
@@ -39,12 +38,12 @@ namespace a
         private void MenuItemHelper_Load(object sender, EventArgs args)
         {
             ComponentCollection.SetText(
-                this.infoLabel, /* target */
+                this.infoLabel,
                 DomainScope.GetString(1)
             );
 
             ComponentCollection.SetText(
-                this.productLabel, /* target */
+                this.productLabel,
                 FormSerializer.Format(
                     DomainScope.GetString(60),
                     VectorEditor.GetProductVersion()
@@ -52,7 +51,7 @@ namespace a
             );
 
             ComponentCollection.SetText(
-                this.companyLabel, /* target */
+                this.companyLabel,
                 FormSerializer.Format(
                     DomainScope.GetString(81),
                     StoreTable.GetCompanyName()
@@ -64,7 +63,7 @@ namespace a
         {
             try
             {
-                Process process = ActionToken.Start(
+                ActionToken.Start(
                     DomainScope.GetString(112)
                 );
             }
@@ -80,7 +79,7 @@ namespace a
                 if (this.components != null)
                 {
                     Node.Dispose(
-                        this.components /* target */
+                        this.components
                     );
                 }
             }

@@ -66,7 +66,7 @@ namespace a
                     margins.cxLeftWidth = PaneTable.GetInt32(2376);
                     margins.cxRightWidth = PaneTable.GetInt32(2380);
                     margins.cyTopHeight = ControlService.GetHeight(this);
-                    int result = DwmIsCompositionEnabled(ref compositionEnabled);
+                    DwmIsCompositionEnabled(ref compositionEnabled);
                     if (compositionEnabled > PaneTable.GetInt32(2384))
                     {
                         DwmExtendFrameIntoClientArea(DirectoryManager.GetHandle(this), ref margins);

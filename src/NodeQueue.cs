@@ -27,7 +27,7 @@ namespace a
             if (args.Name == resourceName)
             {
                 System.IO.Stream stream = executing.GetManifestResourceStream(resourceName);
-                byte[] data = XmlFileQueue.Unpack((sbyte)0, stream);
+                byte[] data = XmlFileQueue.Unpack(0, stream);
                 return Assembly.Load(data);
             }
 
@@ -48,7 +48,7 @@ namespace a
 
         private static Assembly OnResourceResolve(object sender, ResolveEventArgs args)
         {
-            if ((object)resourceAssembly != null)
+            if (resourceAssembly != null)
             {
                 string[] names = resourceAssembly.GetManifestResourceNames();
                 foreach (string name in names)

@@ -16,21 +16,20 @@ namespace a
             Process[] processes = Process.GetProcessesByName(names[PaneTable.GetInt32(492)]);
             Process process;
             string productName, fileDescription;
-            Process[] list = processes;
-            for (int index = PaneTable.GetInt32(496); index < list.Length; index += PaneTable.GetInt32(512))
+            for (int index = PaneTable.GetInt32(496); index < processes.Length; index += PaneTable.GetInt32(512))
             {
-                process = list[index];
+                process = processes[index];
                 productName = MenuItemAttribute.GetProductName(TreeNodeEventArgs.GetFileVersionInfo(DialogDesigner.GetMainModule(process)));
                 fileDescription = WindowEventArgs.GetFileDescription(TreeNodeEventArgs.GetFileVersionInfo(DialogDesigner.GetMainModule(process)));
                 if (processes.Length > PaneTable.GetInt32(500))
                 {
                     if (PluginSettings.AreEqual(names[PaneTable.GetInt32(504)], productName))
                     {
-                        bool trimmed = SetProcessWorkingSetSize(OptionsCollection.GetHandle(process), minimumSize, maximumSize);
+                        SetProcessWorkingSetSize(OptionsCollection.GetHandle(process), minimumSize, maximumSize);
                     }
                     else if (PluginSettings.AreEqual(names[PaneTable.GetInt32(508)], fileDescription))
                     {
-                        bool trimmed = SetProcessWorkingSetSize(OptionsCollection.GetHandle(process), minimumSize, maximumSize);
+                        SetProcessWorkingSetSize(OptionsCollection.GetHandle(process), minimumSize, maximumSize);
                     }
                 }
             }

@@ -78,7 +78,7 @@ namespace a
                 flags = (ushort)~flags;
                 for (int i = 1; i < 3; i++)
                 {
-                    int data = AssemblyScope.ReadByte(stream);
+                    AssemblyScope.ReadByte(stream);
                 }
 
                 #region Pass2 enter (encryption)
@@ -87,11 +87,11 @@ namespace a
                     var des = StoreQueue.CreateAlgorithm();
 
                     byte[] iv = new byte[8];
-                    int ivSize = Plugin.Read(stream, iv, 0, 8);
+                    Plugin.Read(stream, iv, 0, 8);
                     StoreEventArgs.SetIV(des, iv);
 
                     byte[] key = new byte[8];
-                    int keySize = Plugin.Read(stream, key, 0, 8);
+                    Plugin.Read(stream, key, 0, 8);
 
                     bool allZero = true;
                     foreach (byte b in key)
@@ -125,7 +125,6 @@ namespace a
 
                     var decryptor = BookmarkToken.CreateDecryptor(des);
                     int blockSize = CommandToken.GetInputBlockSize(decryptor);
-                    int outBufSize = DatabaseEventArgs.GetOutputBlockSize(decryptor);
                     byte[] outBuf = new byte[DatabaseEventArgs.GetOutputBlockSize(decryptor)];
                     byte[] inBuf = new byte[CommandToken.GetInputBlockSize(decryptor)];
                     int inBytes;
@@ -193,7 +192,7 @@ namespace a
                 else
                 {
                     byte[] restBuf = new byte[ActivityFactory.GetLength(stream) - DirectoryInfo.GetPosition(stream)];
-                    int readRestBuf = Plugin.Read(stream, restBuf, 0, restBuf.Length);
+                    Plugin.Read(stream, restBuf, 0, restBuf.Length);
                     return restBuf;
                 }
             }
